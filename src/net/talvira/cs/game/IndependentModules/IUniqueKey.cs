@@ -1,0 +1,7 @@
+namespace net.talvira.cs.game.IndependentModules
+{
+	public interface IUniqueKey
+	{
+		string Dump();
+	}
+}
