@@ -14,6 +14,7 @@ public class Counter
 	public static void Initialize()
 	{
 		totalPoint = new ScottGarland.BigInteger(UserData.LoadTotalGold());
+		beforCounterAnimation = afterCounterAnimation = totalPoint;
 	}
 
 	static float counterAnimationTime;

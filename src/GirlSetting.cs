@@ -518,7 +518,7 @@ public class GirlSetting
 			}
 			// Only the three listed booster types affect attack. A booster of any other type is
 			// skipped even if the player owns it.
-			if( pair.Value.effectiveType == BoosterSetting.BoosterEffectiveType.All )
+			if( pair.Value.effectiveType == BoosterSetting.BoosterEffectiveType.AllAttack )
 			{
 				// itemAttackEffective is always the sum of the All and the girl-specific
 				// subtotals, because each applied booster adds to both.

@@ -13,14 +13,14 @@ using Xunit;
 /// load of the game into its own AssemblyLoadContext, so every static begins anew, while the
 /// save file (PlayerPrefs) is kept from one start to the next.
 /// A test begins with <c>if (Fresh.Outside(this)) return;</c>; its body then runs once per start,
-/// and <see cref="start"/> tells which start this is.
+/// and <see cref="start"/> tells which start this is. A theory hands on its arguments.
 /// </summary>
 public static class Fresh
 {
 	/// <summary>0 for the first start of the app in this test, 1 for the second, and so on.</summary>
 	public static int start;
 
-	public static bool Outside(object test, int starts = 1, [CallerMemberName] string method = null)
+	public static bool Outside(object test, int starts = 1, object[] args = null, [CallerMemberName] string method = null)
 	{
 		if (AssemblyLoadContext.GetLoadContext(typeof(Fresh).Assembly) != AssemblyLoadContext.Default) {
 			return false;
@@ -36,7 +36,7 @@ public static class Fresh
 				tests.GetType(typeof(Fresh).FullName).GetField("start").SetValue(null, i);
 				Type type = tests.GetType(test.GetType().FullName);
 				try {
-					type.GetMethod(method).Invoke(Activator.CreateInstance(type), null);
+					type.GetMethod(method).Invoke(Activator.CreateInstance(type), args);
 				} catch (TargetInvocationException e) {
 					System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(e.InnerException).Throw();
 				} finally {

@@ -377,7 +377,7 @@ namespace AdventureScene
 			UserData.FalseAdventuringFlag();
 			
 			// Labels start at zero and show the real totals when each box finishes opening.
-			Find("AdventureFinish/getGold").GetComponent<UILabel>().text = Counter.BigIntNumberFormat( "0" );
+			Find("AdventureFinish/getGold").GetComponent<UILabel>().text = Counter.BigIntNumberFormat( "0", 1 );
 			Find("AdventureFinish/getMaterial1").GetComponent<UILabel>().text = "0";
 			Find("AdventureFinish/getMaterial2").GetComponent<UILabel>().text = "0";
 			Find("AdventureFinish/getMaterial3").GetComponent<UILabel>().text = "0";
@@ -509,7 +509,7 @@ namespace AdventureScene
 						return;
 					}, () => {
 						Find( "AdventureFinish/TreasureBox/flash"+(i_copy+1) ).SetActive( false );
-						Find( "AdventureFinish/getGold" ).GetComponent<UILabel>().text = Counter.BigIntNumberFormat( UserData.adventureClearGold );
+						Find( "AdventureFinish/getGold" ).GetComponent<UILabel>().text = Counter.BigIntNumberFormat( UserData.adventureClearGold, 1 );
 						Find( "AdventureFinish/getMaterial1" ).GetComponent<UILabel>().text = "" + UserData.adventureClearMaterial[1];
 						Find( "AdventureFinish/getMaterial2" ).GetComponent<UILabel>().text = "" + UserData.adventureClearMaterial[2];
 						Find( "AdventureFinish/getMaterial3" ).GetComponent<UILabel>().text = "" + UserData.adventureClearMaterial[3];

@@ -1,4 +1,3 @@
-using ConfirmDialogScene;
 using ScottGarland;
 using static com.dornetro.unityLibraries.LS;
 using UnityEngine;

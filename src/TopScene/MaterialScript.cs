@@ -1,6 +1,6 @@
 using UnityEngine;
 using System.Collections.Generic;
-using com.dornetro.unityLibraries.LS;
+using static com.dornetro.unityLibraries.LS;
 
 namespace TopScene
 {
@@ -107,7 +107,7 @@ namespace TopScene
 		{
 			List<BoosterSetting.BoosterSettingBase> boosterList = new List<BoosterSetting.BoosterSettingBase> (BoosterSetting.GetBoosterList ().Values);
 			itemList = new Dictionary<int, GameObject> ();
-			SceneryBase sceneryBase = Control.layouts ["Material"];
+			GameObject sceneryBase = Control.layouts ["Material"];
 			Dictionary<int,BoosterSetting.BoosterSettingBase> boosterListSort = new Dictionary<int, BoosterSetting.BoosterSettingBase> ();
 			int itemCount = boosterList.Count;
 			// Selection sort by the sort field: each pass takes the remaining booster with the

@@ -1,8 +1,9 @@
+using static com.dornetro.unityLibraries.LS;
+
 namespace TopScene
 {
 	using UnityEngine;
 
-	using com.dornetro.unityLibraries.LS;
 	using net.talvira.cs.game.IndependentModules;
 	using ScottGarland;
 

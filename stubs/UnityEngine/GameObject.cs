@@ -112,6 +112,16 @@ namespace UnityEngine
 			return (T)GetComponent(typeof(T));
 		}
 
+		public T AddComponent<T>() where T : Component
+		{
+			return (T)AddComponent(typeof(T));
+		}
+
+		public T[] GetComponents<T>() where T : Component
+		{
+			return new List<T>(Components<T>()).ToArray();
+		}
+
 		internal Component GetComponent(Type type)
 		{
 			foreach (Component c in components) {

@@ -293,12 +293,12 @@ namespace net.talvira.cs.game.IndependentModules
             // stopped.
             var params1 = paramSet[tag];
 
-            // それまでの経過秒数
-            params1.currentProgress = currentTime - params1.startTime;
-
             // While paused the last computed value is returned unchanged.
             if (!params1.paused)
             {
+                // それまでの経過秒数
+                params1.currentProgress = currentTime - params1.startTime;
+
                 // イベント関数に基づいて次の位置を変更して保持する
                 params1.latestValue = params1.easingFunc(params1.currentProgress, params1.startValue, params1.changeInValue, params1.length);
             }

@@ -91,7 +91,7 @@ namespace net.talvira.cs.game.IndependentModules
         {
             // The local UTC offset is in whole seconds, despite the name. A negative offset wraps
             // when cast to ulong.
-            ulong utcOffsetMicroSec = (ulong)new DateTimeOffset(DateTime.Now).Offset.TotalSeconds;
+            ulong utcOffsetMicroSec = (ulong)(long)new DateTimeOffset(DateTime.Now).Offset.TotalSeconds;
 
             DateTime localTime = NTPChecker.GetDateTime(utcOffsetMicroSec);
             // A positive result means the local clock is ahead of the NTP time. Each call blocks
