@@ -85,9 +85,7 @@ public class GentlemanStone {
 				() => {
 					ShopScene.ShopScript.SetGentlemanStoneErrorImage();
 
-					ShopScene.BuyStoneScript.SetGentlemanStoneImage(
-						GentlemanStone.stoneCount
-					);
+					ShopScene.BuyStoneScript.SetGentlemanStoneErrorImage();
 				}
 			);
 			break;
