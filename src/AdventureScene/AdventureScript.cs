@@ -42,6 +42,8 @@ namespace AdventureScene
 		/// </summary>
 		public void Initialize()
 		{
+			BattleMemberController.Initialize();
+			
 			// 下部ボタン初期化.
 			BottomButtons.Initialize( LS.Control.subLayouts[ "BottomButtons" ].transform.Find( "BottomButton" ).gameObject );
 			
