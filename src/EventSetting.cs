@@ -135,7 +135,7 @@ public class EventSetting{
 				"minami   , Odoroki, Odoroki, small, [000000]好强的能量！充满了无处发泄的怒火！~~~~~~~~",
 				"charlotte, Odoroki, Odoroki, small, [000000]他好像注意到了自己的头发越来越薄……！~~~~~~~~~~~~~~~",
 				"minami   ,Nigawarai,Nigawarai, small, [000000]哎呀——",
-				"enemy    ,        ,        , big2  , [[76470a]秃了啊啊啊啊啊啊啊！",
+				"enemy    ,        ,        , big2  , [76470a]秃了啊啊啊啊啊啊啊！",
 				"minami   , Odoroki, Odoroki, small, [000000]说话了！？",
 				"charlotte, Odoroki,Nigawarai, small, [000000]好像受到了很大打击……~~~~",
 				"minami   , Hohoemi, Hohoemi, small, [000000]不是挺好的吗？~",
