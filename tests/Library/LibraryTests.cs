@@ -71,6 +71,7 @@ public class LibraryTests
 		Scene("LibraryScene");
 		Click(L + "LeftColumn/Ranking");
 		Assert.Null(Player.Find(L + "Ranking/ItemList/List_1"));
+		UserData.SetBoosterGet(1);
 		UserData.SaveGirlTotalDamage(GirlSetting.GirlId.Magician01, new BigInteger("500"));
 		UserData.SaveGirlTotalDamage(GirlSetting.GirlId.KnightDia01, new BigInteger("900"));
 		Wait(3.1f);
@@ -78,7 +79,7 @@ public class LibraryTests
 		Assert.Equal("[4c2401]累计获得G：[4c2401]500", Label(L + "Ranking/ItemList/List_2/Gold"));
 		Assert.Equal("2", Label(L + "Ranking/ItemList/List_2/Rank"));
 		Assert.Equal(GirlSetting.GetRealGirlData(GirlSetting.GirlId.Magician01).fileName + "_a", Player.Find(L + "Ranking/ItemList/List_2/CharacterImage").GetComponent<UISprite>().spriteName);
-		Assert.Equal("道具攻击力：+~~0%", Label(L + "Ranking/ItemList/List_2/Attack"));
+		Assert.Equal("道具攻击力：+~~10%", Label(L + "Ranking/ItemList/List_2/Attack"));
 		UserData.SaveGirlTotalDamage(GirlSetting.GirlId.Magician01, new BigInteger("500"));
 		Wait(3.1f);
 		Assert.Equal(GirlSetting.GetRealGirlData(GirlSetting.GirlId.Magician01).name, Label(L + "Ranking/ItemList/List_1/Name"));
