@@ -51,16 +51,16 @@ public class BottomButtons {
 
 		///////////////////////////////
 		//広告関連
-		ClickEvent.SetOnClickEvent (GameObject.Find ("HeaderBanner_osusume"), () => {
+		ClickEvent.SetOnClickEvent (GameObject.Find ("Sub_HeaderCounter/HeaderCounter/HeaderBanner_osusume"), () => {
 			AdSetting.IMobileFullScreenAd ();
 		}, UIButtonMessage.Trigger.OnClick);
 		// GameObject.Find only sees active objects, so both header banners must be active when
 		// this runs.
-		ClickEvent.ModificationColliderSize (GameObject.Find ("HeaderBanner_osusume"), 1,1.4f);
-		ClickEvent.SetOnClickEvent (GameObject.Find ("HeaderBanner_self"), () => {
+		ClickEvent.ModificationColliderSize (GameObject.Find ("Sub_HeaderCounter/HeaderCounter/HeaderBanner_osusume"), 1,1.4f);
+		ClickEvent.SetOnClickEvent (GameObject.Find ("Sub_HeaderCounter/HeaderCounter/HeaderBanner_self"), () => {
 			Application.OpenURL ("http://games.example/");
 		}, UIButtonMessage.Trigger.OnClick);
-		ClickEvent.ModificationColliderSize (GameObject.Find ("HeaderBanner_self"), 1,1.4f);
+		ClickEvent.ModificationColliderSize (GameObject.Find ("Sub_HeaderCounter/HeaderCounter/HeaderBanner_self"), 1,1.4f);
 		
 	}
 
