@@ -53,12 +53,11 @@ public class TopMoreTests
 	[Fact]
 	public void TimeAwayPaysCappedPpsTurnsBankedDamageIntoKillsAndWelcomes()
 	{
-		if (Outside(this, 3)) return;
-		Status["lastSaveTime"] = Utils.GetUnixTime() - 5000;
-		if (start == 0) return;
+		if (Outside(this, 2)) return;
+		Status["lastSaveTime"] = Utils.GetUnixTime() - (start == 0 ? 5000 : 600);
 		Top();
 		Assert.True(Shown(T + "Welcome"));
-		if (start == 1) {
+		if (start == 0) {
 			Assert.Equal("[4c2401]1,800", Label(T + "Welcome/Gold"));
 			Assert.Equal(1800, Number(Label(Total)));
 			Assert.Equal(StageSetting.GetPlayingStageData().enemy.Length - 2, UserData.GetClearEnemyCount());
@@ -67,6 +66,7 @@ public class TopMoreTests
 			Assert.False(Shown(T + "Welcome"));
 			return;
 		}
+		Assert.Equal("[4c2401]600", Label(T + "Welcome/Gold"));
 		Click(T + "Welcome/WelcomeButton");
 		Wait(1);
 		Assert.Equal("ShopScene", Application.loadedLevelName);
@@ -182,13 +182,14 @@ public class TopMoreTests
 			Counter.AddTotalPoint("1000000");
 			Wait(1);
 			Assert.InRange(Number(Label(Total)), 400000, 600000);
-			Wait(1.1f);
+			Wait(2.5f);
 			Assert.InRange(Number(Label(Total)), 1000000, 1000010);
+			Counter.AddTotalPoint("1000000");
 			Wait(10);
-			Assert.InRange(long.Parse(UserData.LoadTotalGold()), 1000000, 1000020);
+			Assert.InRange(long.Parse(UserData.LoadTotalGold()), 2000000, 2000030);
 			return;
 		}
-		Assert.InRange(Number(Label(Total)), 1000000, 1000040);
+		Assert.InRange(Number(Label(Total)), 2000000, 2000060);
 	}
 
 	[Fact]
