@@ -76,6 +76,20 @@ public static class Fresh
 		Check();
 	}
 
+	/// <summary>What the stand-ins print while the action runs.</summary>
+	public static string Printed(Action action)
+	{
+		TextWriter was = Console.Out;
+		StringWriter into = new StringWriter();
+		Console.SetOut(into);
+		try {
+			action();
+		} finally {
+			Console.SetOut(was);
+		}
+		return into.ToString();
+	}
+
 	public static string Label(string path)
 	{
 		return GameObject.Find(path).GetComponent<UILabel>().text;

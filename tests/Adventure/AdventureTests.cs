@@ -46,18 +46,6 @@ public class AdventureTests
 		LS.Globals.SavableInt.GetInstance("userStatusInt")["adventureFinishTime"] = Utils.GetUnixTime() + seconds;
 	}
 
-	static string Printed(Action action)
-	{
-		TextWriter was = Console.Out;
-		StringWriter into = new StringWriter();
-		Console.SetOut(into);
-		try {
-			action();
-		} finally {
-			Console.SetOut(was);
-		}
-		return into.ToString();
-	}
 
 	[Fact]
 	public void NormalAdventureStartsFromItsPopUpAndOnlyOneRuns()

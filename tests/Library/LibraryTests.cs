@@ -120,17 +120,12 @@ public class LibraryTests
 		}
 		Open();
 		Assert.Equal(!offAd, LS.AdManager.GetInstance().IsShowing("DornetroAd"));
-		System.IO.TextWriter console = Console.Out;
-		System.IO.StringWriter printed = new System.IO.StringWriter();
-		Console.SetOut(printed);
-		try {
+		string printed = Printed(() => {
 			foreach (string page in new[] { "Boss", "Monster", "Ranking", "Log" }) {
 				Click(L + "LeftColumn/" + page);
 				Click(L + page + "/Banner/Texture");
 			}
-		} finally {
-			Console.SetOut(console);
-		}
-		Assert.Equal(4, printed.ToString().Split("OpenURL http://banner.example/").Length - 1);
+		});
+		Assert.Equal(4, printed.Split("OpenURL http://banner.example/").Length - 1);
 	}
 }

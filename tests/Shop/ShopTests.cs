@@ -28,18 +28,6 @@ public class ShopTests
 		Wait(1);
 	}
 
-	internal static string Printed(Action action)
-	{
-		TextWriter was = Console.Out;
-		StringWriter into = new StringWriter();
-		Console.SetOut(into);
-		try {
-			action();
-		} finally {
-			Console.SetOut(was);
-		}
-		return into.ToString();
-	}
 
 	static void Buy(string item)
 	{

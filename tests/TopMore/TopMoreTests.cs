@@ -32,18 +32,6 @@ public class TopMoreTests
 		return long.Parse(Regex.Replace(label, @"\[[0-9a-f]{6}\]|,", string.Empty));
 	}
 
-	private static string Printed(Action act)
-	{
-		TextWriter console = Console.Out;
-		StringWriter printed = new StringWriter();
-		Console.SetOut(printed);
-		try {
-			act();
-		} finally {
-			Console.SetOut(console);
-		}
-		return printed.ToString();
-	}
 
 	private static string Sprite(string path)
 	{
