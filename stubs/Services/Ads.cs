@@ -24,11 +24,6 @@ namespace com.dornetro.unityLibraries
 				return instance;
 			}
 
-			public IEnumerable<string> Showing
-			{
-				get { return showing.AsReadOnly(); }
-			}
-
 			public bool IsShowing(string key)
 			{
 				return showing.Contains(key);

@@ -80,10 +80,7 @@ namespace UnityEngine
 		{
 			Time.deltaTime = FrameTime;
 			Time.time += FrameTime;
-			List<MonoBehaviour> behaviours = new List<MonoBehaviour>();
-			foreach (GameObject root in GameObject.roots.ToArray()) {
-				Collect(root.transform, behaviours);
-			}
+			List<MonoBehaviour> behaviours = Behaviours();
 			foreach (MonoBehaviour b in behaviours) {
 				if (!b.started) {
 					b.started = true;
@@ -104,6 +101,16 @@ namespace UnityEngine
 			if (Application.pendingLevel != null) {
 				Load(Application.pendingLevel);
 			}
+		}
+
+		/// <summary>The scripts of every active object in the hierarchy.</summary>
+		private static List<MonoBehaviour> Behaviours()
+		{
+			List<MonoBehaviour> behaviours = new List<MonoBehaviour>();
+			foreach (GameObject root in GameObject.roots.ToArray()) {
+				Collect(root.transform, behaviours);
+			}
+			return behaviours;
 		}
 
 		private static void Collect(Transform t, List<MonoBehaviour> into)
@@ -155,31 +162,32 @@ namespace UnityEngine
 		/// <summary>A tap: NGUI's press, release and click messages to the object, then one frame.</summary>
 		public static bool Click(string path)
 		{
-			GameObject target = Tappable(path);
-			if (target != null) {
-				Message(target, "OnPress", true);
-				Message(target, "OnPress", false);
-				Message(target, "OnClick");
-			}
-			Frame();
-			return target != null;
+			return Touch(path, true, true);
 		}
 
 		public static bool Press(string path)
 		{
-			GameObject target = Tappable(path);
-			if (target != null) {
-				Message(target, "OnPress", true);
-			}
-			Frame();
-			return target != null;
+			return Touch(path, true, false);
 		}
 
 		public static bool Release(string path)
 		{
+			return Touch(path, false, true);
+		}
+
+		private static bool Touch(string path, bool press, bool release)
+		{
 			GameObject target = Tappable(path);
 			if (target != null) {
-				Message(target, "OnPress", false);
+				if (press) {
+					Message(target, "OnPress", true);
+				}
+				if (release) {
+					Message(target, "OnPress", false);
+				}
+				if (press && release) {
+					Message(target, "OnClick");
+				}
 			}
 			Frame();
 			return target != null;
@@ -201,11 +209,7 @@ namespace UnityEngine
 
 		public static void Pause()
 		{
-			List<MonoBehaviour> behaviours = new List<MonoBehaviour>();
-			foreach (GameObject root in GameObject.roots.ToArray()) {
-				Collect(root.transform, behaviours);
-			}
-			foreach (MonoBehaviour b in behaviours) {
+			foreach (MonoBehaviour b in Behaviours()) {
 				Send(b, "OnApplicationPause", true);
 			}
 		}

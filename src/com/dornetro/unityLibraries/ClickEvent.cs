@@ -14,11 +14,11 @@ namespace com.dornetro.unityLibraries
 		/// </summary>
 		public static class ClickEvent
 		{
-			private static Dictionary<int, GameObject> slotOwners = new Dictionary<int, GameObject>();
+			private static Dictionary<UIButtonMessage, int> slots = new Dictionary<UIButtonMessage, int>();
 
 			internal static void Clear()
 			{
-				slotOwners.Clear();
+				slots.Clear();
 				LS_ClickEventReceiver.events.Clear();
 			}
 
@@ -67,29 +67,23 @@ namespace com.dornetro.unityLibraries
 			private static void Set(GameObject target, Action action, UIButtonMessage.Trigger trigger)
 			{
 				UIButtonMessage message = null;
-				int slot = -1;
 				foreach (UIButtonMessage m in target.GetComponents<UIButtonMessage>()) {
-					int n;
-					if (m.trigger == trigger && int.TryParse(m.functionName.Substring("LS_event".Length), out n)
-						&& slotOwners.ContainsKey(n) && slotOwners[n] == target) {
+					if (m.trigger == trigger) {
 						message = m;
-						slot = n;
 					}
 				}
 				if (message == null) {
-					slot = slotOwners.Count;
+					message = target.AddComponent<UIButtonMessage>();
+				}
+				// A message copied with its object by Instantiate is not in slots yet, so the copy
+				// gets a number of its own.
+				int slot;
+				if (!slots.TryGetValue(message, out slot)) {
+					slot = slots.Count;
 					if (slot >= LS_ClickEventReceiver.maxEventCount) {
 						throw new InvalidOperationException("no click slot left for " + target.name);
 					}
-					slotOwners[slot] = target;
-					foreach (UIButtonMessage m in target.GetComponents<UIButtonMessage>()) {
-						if (m.trigger == trigger) {
-							message = m;
-						}
-					}
-					if (message == null) {
-						message = target.AddComponent<UIButtonMessage>();
-					}
+					slots[message] = slot;
 					message.trigger = trigger;
 					message.functionName = "LS_event" + slot;
 					message.target = lsLayout;
