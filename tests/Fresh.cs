@@ -76,6 +76,16 @@ public static class Fresh
 		Check();
 	}
 
+	/// <summary>The point-server user the game's stones belong to, as GentlemanStone names it.</summary>
+	public static string StoneUser {
+		get { return com.dornetro.unityLibraries.LS.Globals.UUID + "_" + com.dornetro.unityLibraries.LS.Globals.dornetroAppId; }
+	}
+
+	/// <summary>The stones the point server holds for the game.</summary>
+	public static int Stones {
+		get { return PointServerUtils.GetInstance().GetPointByServer(StoneUser, 0); }
+	}
+
 	/// <summary>What the stand-ins print while the action runs.</summary>
 	public static string Printed(Action action)
 	{

@@ -20,19 +20,9 @@ public class AdventureTests
 
 	static void Reopen(int stones)
 	{
-		PointServerUtils.GetInstance().ServerPointUp(stones, Uuid(), "test");
+		PointServerUtils.GetInstance().ServerPointUp(stones, StoneUser, "test");
 		Click("Sub_BottomButtons/BottomButton/Bottom_Button4");
 		Wait(1);
-	}
-
-	static string Uuid()
-	{
-		return LS.Globals.UUID + "_" + LS.Globals.dornetroAppId;
-	}
-
-	static int Stones()
-	{
-		return PointServerUtils.GetInstance().GetPointByServer(Uuid(), 0);
 	}
 
 	static void Begin(int target)
@@ -80,7 +70,7 @@ public class AdventureTests
 		Click(A + "Scroll/Target1/TargetButton");
 		Assert.Equal("[000000]现在：250钻石~", Label(A + "PopUp_NewAdventurePremium/diaNow"));
 		Click(A + "PopUp_NewAdventurePremium/Adventure_PopUpPremium_yes");
-		Assert.Equal(50, Stones());
+		Assert.Equal(50, Stones);
 		Assert.True(UserData.IsAdventuring());
 		Assert.Equal(AdventureSetting.adventureId.premium8, UserData.GetAdventureId());
 		Assert.True(Shown(A + "Adventuring"));
@@ -96,7 +86,7 @@ public class AdventureTests
 		Click(A + "PopUp_NewAdventurePremium/Adventure_PopUpPremium_yes");
 		Assert.True(Shown(A + "PopUp_Tarinai"));
 		Assert.False(Shown(A + "PopUp_NewAdventurePremium"));
-		Assert.Equal(199, Stones());
+		Assert.Equal(199, Stones);
 		Click(A + "PopUp_Tarinai/PopUp_Peke");
 		Assert.False(Shown(A + "PopUp_Tarinai"));
 
@@ -130,7 +120,7 @@ public class AdventureTests
 		Assert.Equal("150", Label(A + "PopUp_ForceFinish/diaNeed"));
 		Assert.Equal("[000000]现在：1000钻石~", Label(A + "PopUp_ForceFinish/diaNow"));
 		Click(A + "PopUp_ForceFinish/ForceFinishPopUp_finish");
-		Assert.Equal(850, Stones());
+		Assert.Equal(850, Stones);
 		Assert.False(UserData.IsAdventuring());
 		Assert.True(Shown(A + "AdventureFinish"));
 		Assert.False(Shown(A + "PopUp_ForceFinish"));
@@ -145,13 +135,13 @@ public class AdventureTests
 		FinishIn(5000);
 		Wait(0.1f);
 		Click(A + "Adventuring/Adventure_forceFinish");
-		Assert.Contains("launchOfferWall_metaps " + Uuid() + " ", Printed(() => Click(A + "PopUp_ForceFinish/ForceFinishPopUp_FreeStone")));
+		Assert.Contains("launchOfferWall_metaps " + StoneUser + " ", Printed(() => Click(A + "PopUp_ForceFinish/ForceFinishPopUp_FreeStone")));
 		Click(A + "PopUp_ForceFinish/ForceFinishPopUp_finish");
 		Assert.True(Shown(A + "PopUp_Tarinai"));
 		Assert.False(Shown(A + "PopUp_ForceFinish"));
 		Assert.True(UserData.IsAdventuring());
-		Assert.Equal(100, Stones());
-		Assert.Contains("launchOfferWall_metaps " + Uuid() + " ", Printed(() => Click(A + "PopUp_Tarinai/ForceFinishPopUp_FreeStone")));
+		Assert.Equal(100, Stones);
+		Assert.Contains("launchOfferWall_metaps " + StoneUser + " ", Printed(() => Click(A + "PopUp_Tarinai/ForceFinishPopUp_FreeStone")));
 		Click(A + "PopUp_Tarinai/ForceFinishPopUp_BuyStone");
 		Wait(2);
 		Assert.Equal("ShopScene", Application.loadedLevelName);

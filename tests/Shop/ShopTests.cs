@@ -10,15 +10,11 @@ public class ShopTests
 	internal const string Shop = "Layout_Shop/";
 	internal const string NoNetwork = "[ff0000]无法连接网络\n~~~~~~~~~~~";
 
-	internal static string Uuid { get { return LS.Globals.UUID + "_" + LS.Globals.dornetroAppId; } }
-
-	internal static int Balance { get { return PointServerUtils.GetInstance().GetPointByServer(Uuid, 0); } }
-
 	// Opens the shop with that many stones on the point server: bottom button 5 enters it again, so it reads them.
 	internal static void OpenShopWith(int stones)
 	{
 		Scene("ShopScene");
-		PointServerUtils.GetInstance().ServerPointUp(stones, Uuid, "test");
+		PointServerUtils.GetInstance().ServerPointUp(stones, StoneUser, "test");
 		EnterShop();
 	}
 
@@ -57,7 +53,7 @@ public class ShopTests
 		Assert.Equal("[4c2401]现在：700钻石~", Label(Shop + "Scroll/HeaderItems/NowStone"));
 		Buy("ExChara1");
 		Assert.Equal(1, UserData.GetGirlLimitOverLevel(21));
-		Assert.Equal(200, Balance);
+		Assert.Equal(200, Stones);
 	}
 
 	[Fact]
@@ -102,7 +98,7 @@ public class ShopTests
 		Click(Shop + "PopUp_Error/PopUp_Peke");
 		Assert.False(Shown(Shop + "PopUp_Error"));
 		PointServerUtils.GetInstance().reachable = true;
-		Assert.Equal(100, Balance);
+		Assert.Equal(100, Stones);
 		Assert.Equal(1, UserData.GetDoubleTapLevel());
 	}
 
@@ -111,7 +107,7 @@ public class ShopTests
 	{
 		if (Outside(this)) return;
 		Scene("ShopScene");
-		string wall = "launchOfferWall_metaps " + Uuid + " scenarioId";
+		string wall = "launchOfferWall_metaps " + StoneUser + " scenarioId";
 		Assert.Contains(wall, Printed(() => Click(Shop + "Scroll/HeaderItems/FreeStone")));
 		Click(Shop + "Scroll/SpecialItem3Gold1/BuyButton");
 		Assert.Contains(wall, Printed(() => Click(Shop + "PopUp_Kakunin/PopUp_FreeStone")));

@@ -18,7 +18,7 @@ public class StoneBuyTests
 		Click(StoneBuy + "StoneBuy_Buy100");
 		Assert.True(Shown(StoneBuy + "PopUp_Error"));
 		Assert.Equal("[4c2401]现在：0钻石~", Label(StoneBuy + "Text"));
-		Assert.Equal(0, Balance);
+		Assert.Equal(0, Stones);
 		Click(StoneBuy + "PopUp_Error/PopUp_Peke");
 		Assert.False(Shown(StoneBuy + "PopUp_Error"));
 	}
@@ -36,7 +36,7 @@ public class StoneBuyTests
 		Click(StoneBuy + "StoneBuy_Buy1100");
 		Assert.False(Shown(StoneBuy + "PopUp_Error"));
 		Assert.Equal("[4c2401]现在：1100钻石~", Label(StoneBuy + "Text"));
-		Assert.Equal(1100, Balance);
+		Assert.Equal(1100, Stones);
 	}
 
 	[Fact]
