@@ -14,6 +14,7 @@ namespace LibraryScene {
         /// SetImages each time the scenery is entered or a tab is clicked.
         /// </summary>
         public void Initialize() {
+            BattleMemberController.Initialize();
             BottomButtons.Initialize(com.dornetro.unityLibraries.LS.Control.subLayouts["BottomButtons"].transform.Find("BottomButton").gameObject);
 
             ClickEvent.SetOnClickEvent(Find("LeftColumn/Map"), () => {

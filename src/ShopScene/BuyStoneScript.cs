@@ -125,8 +125,8 @@ namespace ShopScene
 				Sound.TestBGM();
 			}
 
-			// The notice popup always starts closed when this screen opens.
-			Hide(new string[] {"Tokutei"});
+			// The notice and error popups always start closed when this screen opens.
+			Hide(new string[] {"Tokutei", "PopUp_Error"});
 		}
 		
 		public void Loop()

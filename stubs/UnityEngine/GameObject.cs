@@ -229,6 +229,9 @@ namespace UnityEngine
 	{
 		internal List<Transform> children = new List<Transform>();
 		private Transform parentTransform;
+		// The state a child made on demand starts in; LS.Control.SetChildrenActive sets it, as it
+		// sets every child the scene would hold.
+		internal bool madeChildrenActive = true;
 
 		public Vector3 localPosition;
 		public Vector3 localScale = new Vector3(1, 1, 1);
@@ -291,8 +294,7 @@ namespace UnityEngine
 			foreach (string part in path.Split('/')) {
 				Transform next = t.children.Find(c => c.gameObject.name == part);
 				if (next == null) {
-					next = new GameObject(part, false).transform;
-					next.SetParentInternal(t);
+					next = t.MakeChild(part);
 				}
 				t = next;
 			}
@@ -311,9 +313,17 @@ namespace UnityEngine
 		public Transform GetChild(int index)
 		{
 			while (children.Count <= index) {
-				new GameObject(children.Count.ToString(), false).transform.SetParentInternal(this);
+				MakeChild(children.Count.ToString());
 			}
 			return children[index];
+		}
+
+		private Transform MakeChild(string name)
+		{
+			GameObject child = new GameObject(name, false);
+			child.SetActive(madeChildrenActive);
+			child.transform.SetParentInternal(this);
+			return child.transform;
 		}
 
 		public IEnumerator GetEnumerator()

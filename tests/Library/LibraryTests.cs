@@ -67,8 +67,17 @@ public class LibraryTests
 	[Fact]
 	public void RankingListsTheGirlsByDamageAndRefreshesWhileShown()
 	{
-		if (Outside(this)) return;
+		if (Outside(this, 2)) return;
 		Scene("LibraryScene");
+		if (start == 1) {
+			// Started on its own, the screen loads the party saved at the end of the first start:
+			// 55 gold a second, 10% more with the first start's booster 1.
+			Assert.Equal("[ffffff]60/秒", Label("Sub_HeaderCounter/HeaderCounter/PPS"));
+			Click(L + "LeftColumn/Ranking");
+			Wait(3.1f);
+			Assert.Equal(GirlSetting.GetRealGirlData(GirlSetting.GirlId.Sword01).name, Label(L + "Ranking/ItemList/List_3/Name"));
+			return;
+		}
 		Click(L + "LeftColumn/Ranking");
 		Assert.Null(Player.Find(L + "Ranking/ItemList/List_1"));
 		UserData.SetBoosterGet(1);
@@ -84,6 +93,12 @@ public class LibraryTests
 		Wait(3.1f);
 		Assert.Equal(GirlSetting.GetRealGirlData(GirlSetting.GirlId.Magician01).name, Label(L + "Ranking/ItemList/List_1/Name"));
 		Assert.Equal("[4c2401]累计获得G：[4c2401]1,000", Label(L + "Ranking/ItemList/List_1/Gold"));
+		while (UserData.GetGirlLevel(GirlSetting.GirlId.Sword01) < 10) {
+			UserData.SetGirlLevelUp(GirlSetting.GirlId.Sword01);
+		}
+		while (UserData.GetGirlLevel(GirlSetting.GirlId.Magician01) < 3) {
+			UserData.SetGirlLevelUp(GirlSetting.GirlId.Magician01);
+		}
 	}
 
 	[Fact]
@@ -104,8 +119,10 @@ public class LibraryTests
 		Assert.Equal(0f, Player.Find(L + "Log/ItemList/List_1/Meter").transform.localScale.x);
 		UserData.SaveDailyLog(new BigInteger("350"));
 		Wait(3.1f);
-		Assert.Equal("[4c2401]累计G：[4c2401]400", Label(L + "Log/Count"));
-		Assert.Equal(0.5f, Player.Find(L + "Log/ItemList/List_30/Meter").transform.localScale.x);
+		// The party's gold since the page opened counts too.
+		Assert.True(UserData.GetGlobalLog() > new BigInteger("400"));
+		Assert.Equal("[4c2401]累计G：" + Counter.BigIntNumberFormat(UserData.GetGlobalLog(), 1), Label(L + "Log/Count"));
+		Assert.True(Player.Find(L + "Log/ItemList/List_30/Meter").transform.localScale.x < 0.51f);
 	}
 
 	[Theory]

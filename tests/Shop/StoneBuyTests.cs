@@ -13,8 +13,7 @@ public class StoneBuyTests
 		if (Outside(this)) return;
 		Scene("ShopScene");
 		Click(Shop + "Scroll/HeaderItems/BuyStone");
-		Assert.True(Shown("Layout_StoneBuy"));
-		Click(StoneBuy + "PopUp_Error/PopUp_Peke");
+		Assert.True(Shown("Layout_StoneBuy") && !Shown(StoneBuy + "PopUp_Error"));
 		Click(StoneBuy + "StoneBuy_Buy100");
 		Assert.True(Shown(StoneBuy + "PopUp_Error"));
 		Assert.Equal("[4c2401]现在：0钻石~", Label(StoneBuy + "Text"));
@@ -31,7 +30,6 @@ public class StoneBuyTests
 		Click(Shop + "Scroll/SpecialItem3Gold1/BuyButton");
 		Click(Shop + "PopUp_Kakunin/PopUp_Get");
 		Click(Shop + "PopUp_Tarinai/PopUp_BuyStone");
-		Click(StoneBuy + "PopUp_Error/PopUp_Peke");
 		IAP.testPurchaseSucceeds = true;
 		Click(StoneBuy + "StoneBuy_Buy1100");
 		Assert.False(Shown(StoneBuy + "PopUp_Error"));

@@ -107,9 +107,18 @@ public class TopMoreTests
 	public void TutorialBalloonsShowAtTheirStepsAndUnlockButtons()
 	{
 		if (Outside(this)) return;
-		UserData.SetLookedTutorial(0);
 		Top();
 		Assert.True(Shown(Button + "3_hatena") && Shown(Button + "4_hatena") && Shown(Button + "6_hatena"));
+		// Step 0 scrolls one line a background tap and ends when the twentieth has gone by.
+		Assert.True(Shown(T + "Tutorial/Danmaku0") && !Shown(T + "Tutorial/Danmaku1"));
+		Wait(5);
+		Assert.False(UserData.IsLookedTutorial(0));
+		for (int i = 0; i < 20; i++) {
+			Click(T + "BackGround");
+			Wait(0.2f);
+		}
+		Wait(4.5f);
+		Assert.True(UserData.IsLookedTutorial(0));
 		Wait(25);
 		Assert.True(UserData.GetClearEnemyCount() > 0 && Shown(T + "Tutorial"));
 		Assert.Equal("Tutorial_1", Sprite(T + "Tutorial/Image"));

@@ -133,6 +133,7 @@ namespace com.dornetro.unityLibraries
 
 			public static void SetChildrenActive(GameObject parent, bool active)
 			{
+				parent.transform.madeChildrenActive = active;
 				foreach (Transform child in parent.transform) {
 					child.gameObject.SetActive(active);
 				}
