@@ -117,12 +117,12 @@ public class LibraryTests
 		Assert.Equal(0.25f, Player.Find(L + "Log/ItemList/List_0/Meter").transform.localScale.x);
 		Assert.Equal(1f, Player.Find(L + "Log/ItemList/List_30/Meter").transform.localScale.x);
 		Assert.Equal(0f, Player.Find(L + "Log/ItemList/List_1/Meter").transform.localScale.x);
-		UserData.SaveDailyLog(new BigInteger("350"));
+		UserData.SaveDailyLog(new BigInteger("345"));
 		Wait(3.1f);
-		// The party's gold since the page opened counts too.
-		Assert.True(UserData.GetGlobalLog() > new BigInteger("400"));
+		// The party's gold since the page opened counts too: a few more, so today is about 400.
+		Assert.True(UserData.GetGlobalLog() > new BigInteger("395"));
 		Assert.Equal("[4c2401]累计G：" + Counter.BigIntNumberFormat(UserData.GetGlobalLog(), 1), Label(L + "Log/Count"));
-		Assert.True(Player.Find(L + "Log/ItemList/List_30/Meter").transform.localScale.x < 0.51f);
+		Assert.Equal(0.5f, Player.Find(L + "Log/ItemList/List_30/Meter").transform.localScale.x);
 	}
 
 	[Theory]
