@@ -47,6 +47,7 @@ public class AttackEffectAnimation : MonoBehaviour
 
 	public void Init ()
 	{		
+		frameStep = 1;
 		GetComponent<UISprite> ().spriteName = effectName + "_" + frameStep;			
 		GetComponent<UISprite> ().MakePixelPerfect ();
 		if (soundFile != string.Empty) {
@@ -55,6 +56,5 @@ public class AttackEffectAnimation : MonoBehaviour
 		transform.localPosition = AttackEffectSetting.GetRandomPosition ();	
 		gameObject.SetActive (true);		
 		EnemyController.SetDamageAction ();	
-		frameStep = 1;
 	}
 }

@@ -257,8 +257,10 @@ public class BattleMember : object {
 			else {
 				attackEffectEnable = false;
 				AttackEffectObject.gameObject.SetActive(false);
-				// Clamped below so the shared count never stays negative.
-				attackEffectCount--;
+				// Only a held slot is given back; clamped below so the shared count never stays negative.
+				if (attackEffectEnable_forCount) {
+					attackEffectCount--;
+				}
 				attackEffectEnable_forCount = false;
 				if (attackEffectCount < 0) {
 					attackEffectCount = 0;
@@ -379,8 +381,10 @@ public class BattleMember : object {
 							"SpriteStudioPrefabs/" + realGirlData.fileName + "/" + realGirlData.fileName + "_wait_ssa"
 						)).GetComponent<SsSprite>().Animation;
 					}
-					// Releases this member's slot when the last stock is used.
-					attackEffectCount--;
+					// Releases this member's slot, if it holds one, when the last stock is used.
+					if (attackEffectEnable_forCount) {
+						attackEffectCount--;
+					}
 					attackEffectEnable_forCount = false;
 					if (attackEffectCount < 0) {
 						attackEffectCount = 0;

@@ -216,7 +216,7 @@ public class EnemyController
     static void DamageAnimation()
     {
         damageAnimationLeftTime -= Time.deltaTime;
-        enemyImageObject.transform.localPosition = new Vector3(enemyBasePosition.x + UnityEngine.Random.Range(-10, 10), enemyBasePosition.y, 0f);
+        enemyImageObject.transform.localPosition = new Vector3(enemyBasePosition.x + (damageAnimationLeftTime > 0f ? UnityEngine.Random.Range(-10, 10) : 0), enemyBasePosition.y, 0f);
     }
 
     static void SetDeathAnimation()

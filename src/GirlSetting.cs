@@ -563,9 +563,9 @@ public class GirlSetting
 		// with three digits.
 		realGirl.fileName = girlData.uniqueName + "_" + string.Format("{0:D2}", realGirl.equipIndex);
 
-		// The cycle is scaled by ten and cast to int, so it enters the damage formula to one
-		// decimal place only and any further fraction is dropped. For 4.5 the factor is 45.
-		BigInteger convert = new BigInteger((int)(girlData.attackCycle * 10));
+		// The cycle is scaled by ten and rounded to an int, so it enters the damage formula to one
+		// decimal place only. For 4.5 the factor is 45, and for 4.2 it is 42.
+		BigInteger convert = new BigInteger((int)System.Math.Round(girlData.attackCycle * 10));
 		// realAttack is the damage of one cycle: attackPerSecond × cycle, done in whole numbers.
 		// Example: attackPerSecond 357 with cycle factor 45 gives 357 × 10 × 45 / 100 = 160650 /
 		// 100 = 1606, with the remainder truncated.

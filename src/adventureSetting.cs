@@ -224,7 +224,7 @@ public class AdventureSetting {
 			},
 			//31
 			new StageSetting.treasureSetting[]{
-				new StageSetting.treasureSetting (){type= StageSetting.TreasureType.Material1, count=new BigInteger("90")},
+				new StageSetting.treasureSetting (){type= StageSetting.TreasureType.Material1, count=new BigInteger("180")},
 				new StageSetting.treasureSetting (){type= StageSetting.TreasureType.Material2, count=new BigInteger("75")},
 				new StageSetting.treasureSetting (){type= StageSetting.TreasureType.Material3, count=new BigInteger("23")},
 				new StageSetting.treasureSetting (){type= StageSetting.TreasureType.Material4, count=new BigInteger("15")},

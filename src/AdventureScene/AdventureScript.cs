@@ -338,10 +338,10 @@ namespace AdventureScene
 			// Integer division charges 50 stones for each whole 30 minutes left plus 50; e.g. 5400
 			// s left gives 50+3*50=200, and under 1800 s it costs 50.
 			forceFinishPrice = 50+restTime/1800*50;
-			//日本時間に合わせて、localize.
-			System.DateTime date = new System.DateTime(1970, 1, 1, 8, 0, 0, System.DateTimeKind.Utc);
-			date = date.AddSeconds( targetTime+9*60*60 );
-			//日本時間に合わせて、localize
+			//端末の時刻に合わせて、localize.
+			System.DateTime date = new System.DateTime(1970, 1, 1, 0, 0, 0, System.DateTimeKind.Utc);
+			date = date.AddSeconds( targetTime ).ToLocalTime();
+			//端末の時刻に合わせて、localize
 			Find("Adventuring/backTime").GetComponent<UILabel>().text = date.Hour+":"+date.Minute+"就能结束探索了~~";
 			
 			string leftTime = "还剩";

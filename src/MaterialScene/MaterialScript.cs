@@ -64,6 +64,7 @@ namespace MaterialScene
 
 			ClickEvent.SetOnReleaseEvent(Find("ItemList/Header/Button_GotList"), delegate() {
 
+				SetAllListImage();
 				Hide (new string[]{"ItemList"});
 				Show (new string[]{"GotList"});
 

@@ -33,6 +33,7 @@ namespace TopScene
 				Hide(new string[]{"GotList"});
 			});
 			ClickEvent.SetOnReleaseEvent (Find ("ItemList/Header/Button_GotList"), delegate(){
+				SetAllListImage ();
 				Hide(new string[]{"ItemList"});
 				Show(new string[]{"GotList"});
 			});

@@ -105,7 +105,7 @@ public PowerUpScript(string layoutName) : base(layoutName)
 			
 		ClickEvent.SetOnClickEvent(Find("PopUp_Buy/PopUp_Buy"), ()=>{
 			// buyingGirlId is set by OnClickListBuyButton before this popup is shown.
-			var girlData = girlDataCache[buyingGirlId];
+			var girlData = GirlSetting.GetRealGirlData(buyingGirlId);
 			Counter.UseTotalPoint(girlData.firstCost);
 			UserData.BuyNewGirl(girlData.id);
 			BattleMemberController.ReloadAllGirlData ();
@@ -149,7 +149,7 @@ public PowerUpScript(string layoutName) : base(layoutName)
 		});
 			
 		ClickEvent.SetOnClickEvent(Find("PopUp_LimitOver/PopUp_LimitOver"), ()=>{
-			var girlData = girlDataCache[LimitOveringGirlId];
+			var girlData = GirlSetting.GetRealGirlData(LimitOveringGirlId);
 			// Affordability is checked again because the popup also opens with the greyed-out
 			// button when the cost cannot be paid.
 			if(!girlData.enableLimitOver) return;
@@ -376,7 +376,7 @@ public PowerUpScript(string layoutName) : base(layoutName)
 				girlList[id].transform.Find("NowLevel").GetComponent<UILabel>().text = ""; 		
    				}else if(girlData.level < girlData.maxLevel){
    					girlList[id].transform.Find("MaxLevel").GetComponent<UILabel>().text = "/" + girlData.maxLevel;		
-   					girlList[id].transform.Find("NowLevel").GetComponent<UILabel>().text = "" + UserData.GetGirlLevel(id); 		
+   					girlList[id].transform.Find("NowLevel").GetComponent<UILabel>().text = "" + UserData.GetGirlLevel(girlData.id); 		
   					Vector2 s = girlList[id].transform.Find("MaxLevel").GetComponent<UILabel>().printedSize;
   					// Right-aligns the current level against the "/max" text, whose right edge is
   					// at 490.

@@ -110,8 +110,9 @@ public class AdventureTests
 		FinishIn(4230);
 		Wait(0.1f);
 		int end = UserData.GetAdventureFinishTime();
-		DateTime jst = new DateTime(1970, 1, 1, 17, 0, 0, DateTimeKind.Utc).AddSeconds(end);
-		Assert.Equal(jst.Hour + ":" + jst.Minute + "就能结束探索了~~", Label(A + "Adventuring/backTime"));
+		Assert.InRange(end - DateTimeOffset.UtcNow.ToUnixTimeSeconds(), 4229, 4230);
+		DateTime local = DateTimeOffset.FromUnixTimeSeconds(end).LocalDateTime;
+		Assert.Equal(local.Hour + ":" + local.Minute + "就能结束探索了~~", Label(A + "Adventuring/backTime"));
 		Assert.StartsWith("还剩1小时10分", Label(A + "Adventuring/leftTime"));
 		Assert.Equal("150", Label(A + "Adventuring/dia"));
 		Assert.InRange(Player.Find(A + "Adventuring/Meter").transform.localScale.x, 0.85f, 0.86f);

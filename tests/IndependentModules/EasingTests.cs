@@ -13,6 +13,7 @@ public class EasingTests
 		Assert.Equal(25f, Easing.Update("e", 12f));
 		Assert.Equal(50f, Easing.Update("f", 12f));
 		Assert.Equal(100f, Easing.Update("e", 14f));
+		Assert.Equal(100f, Easing.Update("e", 16f));
 		Easing.Stop("e");
 		Assert.Throws<KeyNotFoundException>(() => Easing.Update("e", 14f));
 		Assert.Equal(100f, Easing.Update("f", 14f));

@@ -1,4 +1,7 @@
 using System;
+using System.Net;
+using System.Net.Sockets;
+using System.Threading;
 using net.talvira.cs.game.IndependentModules;
 using Xunit;
 
@@ -11,6 +14,14 @@ public class NTPCheckerTests
 		NTPChecker.host = "127.0.0.1";
 		Assert.InRange((NTPChecker.GetDateTime(0) - DateTime.UtcNow).TotalSeconds, -3, 3);
 		Assert.InRange(NTPChecker.GetEnvTimeAndNTPTimeSpanSec(), -3f, 3f);
+		using (UdpClient silent = new UdpClient(new IPEndPoint(IPAddress.Parse("127.0.0.2"), 123))) {
+			NTPChecker.host = "127.0.0.2";
+			Exception lost = null;
+			Thread receive = new Thread(() => lost = Record.Exception(() => NTPChecker.GetUnixtimeRaw())) { IsBackground = true };
+			receive.Start();
+			Assert.True(receive.Join(10000));
+			Assert.IsType<SocketException>(lost);
+		}
 	}
 
 	[Fact]

@@ -39,7 +39,9 @@ public class BattleTests
 		Assert.True(Shown("Layout_Top/DamageEffect/Damage/Damage10"));
 		Assert.Equal("[4c2401]10\n[4c2401]30", Label("Layout_Top/debug/Debug_enemyHp"));
 		Assert.Equal(1f / 3, Player.Find("Layout_Top/enemyData/enemyHpMeter").transform.localScale.x, 3);
-		Wait(2.1f);
+		Wait(0.5f);
+		Assert.Equal(360, Player.Find("Layout_Top/enemy").transform.localPosition.x);
+		Wait(1.6f);
 		Assert.Equal(new BigInteger(20), Gold());
 	}
 

@@ -43,9 +43,9 @@ namespace net.talvira.cs.game.IndependentModules
             string groupKey = "default"
             )
         {
-            // The easing key is the tag plus the counter, e.g. "fade" with counter 7 gives
-            // "fade7". This key is separate from the sequencer tag passed to Sequencer.Add.
-            string easingTag = tag + easingIndex;
+            // The easing key is the tag, an underscore and the counter, e.g. "fade" with counter 7
+            // gives "fade_7". This key is separate from the sequencer tag passed to Sequencer.Add.
+            string easingTag = tag + "_" + easingIndex;
             easingIndex++;
             // Easingの処理を開始する
             Easing.Start(
@@ -145,7 +145,7 @@ namespace net.talvira.cs.game.IndependentModules
             // Easingの用意
             foreach (var pair in valuePairs)
             {
-                var easingTag = tag + easingIndex;
+                var easingTag = tag + "_" + easingIndex;
                 easingIndex++;
                 easingKeySet[pair.key] = easingTag;
 
@@ -317,7 +317,7 @@ namespace net.talvira.cs.game.IndependentModules
                 var currentDropSpeedCopy = currentDropSpeed;
 
                 // ドロップ開始のイージング
-                var easingOutTag = tag + easingIndex;
+                var easingOutTag = tag + "_" + easingIndex;
                 easingIndex++;
                 Sequencer.Add(
                 tag,
@@ -382,7 +382,7 @@ namespace net.talvira.cs.game.IndependentModules
                     var currentSpeedCopy = currentDropSpeed;
 
                     // ドロップ開始のイージング
-                    var easingInTag = tag + easingIndex;
+                    var easingInTag = tag + "_" + easingIndex;
                     easingIndex++;
                     Sequencer.Add(
                     tag,
@@ -510,7 +510,7 @@ namespace net.talvira.cs.game.IndependentModules
                 var i_copy = i;
 
                 // ドロップ開始のイージング
-                var easingOutTag = tag + easingIndex;
+                var easingOutTag = tag + "_" + easingIndex;
                 easingIndex++;
                 Sequencer.Add(
                 tag,
@@ -549,7 +549,7 @@ namespace net.talvira.cs.game.IndependentModules
                 if (i != executeCount)
                 {
                     // ドロップ開始のイージング
-                    var easingInTag = tag + easingIndex;
+                    var easingInTag = tag + "_" + easingIndex;
                     easingIndex++;
                     Sequencer.Add(
                     tag,
@@ -653,7 +653,7 @@ namespace net.talvira.cs.game.IndependentModules
             var realBounceDuration = bounceDuration / 2.0f;
 
             // ドロップ開始のイージング
-            var dropEasingTag = tag + easingIndex;
+            var dropEasingTag = tag + "_" + easingIndex;
             easingIndex++;
             Sequencer.Add(
                 tag,
@@ -698,7 +698,7 @@ namespace net.talvira.cs.game.IndependentModules
                             Sequencer.SetForceFinish(tag);
 
                             // ドロップ開始の追加
-                            var easingOutTag = tag + easingIndex;
+                            var easingOutTag = tag + "_" + easingIndex;
                             easingIndex++;
                             Sequencer.Add(
                                 tag,
@@ -734,7 +734,7 @@ namespace net.talvira.cs.game.IndependentModules
                             );
 
                             // 着地イージング開始の追加
-                            var easingInTag = tag + easingIndex;
+                            var easingInTag = tag + "_" + easingIndex;
                             easingIndex++;
                             Sequencer.Add(
                                 tag,
@@ -899,8 +899,7 @@ namespace net.talvira.cs.game.IndependentModules
 
                 var time1 = ((double)sw.ElapsedTicks / (double)System.Diagnostics.Stopwatch.Frequency);
                 sb.Append(string.Format("登録計測時間：{0}\n", time1));
-                // The stopwatch resumes without a reset, so time2 includes the registration time
-                // in time1.
+                sw.Reset();
                 sw.Start();
 
                 for (float i = 0; i < 10; i++)

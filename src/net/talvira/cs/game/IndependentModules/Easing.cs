@@ -297,7 +297,7 @@ namespace net.talvira.cs.game.IndependentModules
             if (!params1.paused)
             {
                 // それまでの経過秒数
-                params1.currentProgress = currentTime - params1.startTime;
+                params1.currentProgress = Math.Min(currentTime - params1.startTime, params1.length);
 
                 // イベント関数に基づいて次の位置を変更して保持する
                 params1.latestValue = params1.easingFunc(params1.currentProgress, params1.startValue, params1.changeInValue, params1.length);

@@ -39,6 +39,8 @@ namespace net.talvira.cs.game.IndependentModules
             IPEndPoint remoteEndPoint = new IPEndPoint(IPAddress.Any, 0);
 
             udpClient = new UdpClient(remoteEndPoint);
+            // A lost request or reply ends the wait with a SocketException after 3 s.
+            udpClient.Client.ReceiveTimeout = 3000;
 
             //NTPサーバからの時刻情報取得用
             byte[] ntpData = new byte[48];
@@ -47,11 +49,17 @@ namespace net.talvira.cs.game.IndependentModules
             ntpData[1] = 0;
             ntpData[2] = 6;
             ntpData[3] = 0xEC;
-            //NTPサーバへデータ送信(48バイトのみ送信する)
-            udpClient.Send(ntpData, ntpData.GetLength(0), host, 123);
-            //NTPサーバからのデータ受信
-            ntpData = udpClient.Receive(ref remoteEndPoint);
-            udpClient.Close();
+            try
+            {
+                //NTPサーバへデータ送信(48バイトのみ送信する)
+                udpClient.Send(ntpData, ntpData.GetLength(0), host, 123);
+                //NTPサーバからのデータ受信
+                ntpData = udpClient.Receive(ref remoteEndPoint);
+            }
+            finally
+            {
+                udpClient.Close();
+            }
             //取得日時情報を秒単位に変換
             ulong intPart;
             // Bytes 40 to 43 hold the big-endian whole seconds of the transmit timestamp, counted

@@ -287,10 +287,10 @@ namespace net.talvira.cs.game.IndependentModules
 				t.RunOnStart();
 			}
 
-			// Example: started at 3, duration 4, now 5 gives 0.5. Clamped at 1 for late frames; a
-			// zero duration divides by zero.
+			// Example: started at 3, duration 4, now 5 gives 0.5. Clamped at 1 for late frames and
+			// for a zero duration.
 			var timeRate = ( currentTimeSec - t.startTimeSec ) / t.durationSec;
-			if( timeRate > 1.0f )
+			if( timeRate > 1.0f || float.IsNaN( timeRate ) )
 				timeRate = 1.0f;
 			t.RunOnUpdate( timeRate );
 

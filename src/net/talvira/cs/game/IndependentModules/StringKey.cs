@@ -54,9 +54,7 @@ namespace net.talvira.cs.game.IndependentModules
 		}
 		public bool Equals( StringKey other )
 		{
-			// Throws NullReferenceException when other is null, whether passed in directly or
-			// produced by the as-cast.
-			return ( other.str == this.str );
+			return ( !object.ReferenceEquals( other, null ) && other.str == this.str );
 		}
 		public override int GetHashCode()
 		{
