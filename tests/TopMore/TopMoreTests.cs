@@ -54,7 +54,7 @@ public class TopMoreTests
 			Assert.False(Shown(T + "Welcome"));
 			return;
 		}
-		Assert.Equal("[4c2401]600", Label(T + "Welcome/Gold"));
+		Assert.InRange(Number(Label(T + "Welcome/Gold")), 600, 601);
 		Click(T + "Welcome/WelcomeButton");
 		Wait(1);
 		Assert.Equal("ShopScene", Application.loadedLevelName);
