@@ -7,7 +7,7 @@ public class BattleMemberController {
 	private static bool globalInitialized = false;
 	/**パーティをbattleMemberの連想配列に格納している
 	 */
-	private static Dictionary<int, BattleMember> BattleMember = new Dictionary<int, BattleMember>();
+	private static Dictionary<int, BattleMember> battleMembers = new Dictionary<int, BattleMember>();
 	/// <summary>
 	/// Maps girl id to party slot key. Slots are numbered from 1 in id order with no gaps.
 	/// </summary>
@@ -22,7 +22,7 @@ public class BattleMemberController {
 	}
 	
 	public static void Loop() {
-		foreach(KeyValuePair<int, BattleMember> bm in BattleMember) {
+		foreach(KeyValuePair<int, BattleMember> bm in battleMembers) {
 			bm.Value.Loop();
 		}
 	}
@@ -32,7 +32,7 @@ public class BattleMemberController {
 	 */
 	public static BigInteger GetTotalPPS() {
 		BigInteger total = new BigInteger("0");
-		foreach(KeyValuePair<int, BattleMember> bm in BattleMember) {
+		foreach(KeyValuePair<int, BattleMember> bm in battleMembers) {
 			total += bm.Value.GetPPS();
 			// Capped at 32 nines. Once the cap is hit, the remaining members are not added.
 			if (total > new BigInteger("99999999999999999999999999999999")) {
@@ -48,7 +48,7 @@ public class BattleMemberController {
 	 */
 	private static BigInteger GetTotalPPSWithoutExCharacter() {
 		BigInteger total = new BigInteger("0");
-		foreach(KeyValuePair<int, BattleMember> bm in BattleMember) {
+		foreach(KeyValuePair<int, BattleMember> bm in battleMembers) {
 			if (bm.Value.IsExCharacter()) {
 				continue;
 			}
@@ -64,34 +64,34 @@ public class BattleMemberController {
 	/**idを指定して、そのキャラクターの1秒毎のダメージを返す*/
 	public static BigInteger GetGirlPPS(int girlId) {
 		// Throws if the girl is not in the party (level 0).
-		return BattleMember[BattleMemberIds[girlId]].GetPPS();
+		return battleMembers[BattleMemberIds[girlId]].GetPPS();
 	}
 
 	public static int Count {
 		get {
-			return BattleMember.Count;
+			return battleMembers.Count;
 		}
 	}
 	
 	/**キャラクターの各状況の画像セットを戦闘用ウェイトモードにセットをする*/
 	public static void SetCharacterObject(int i, GameObject GO) {
-		BattleMember[i].SSObject = GO.GetComponent<SsSprite>();
+		battleMembers[i].SSObject = GO.GetComponent<SsSprite>();
 		// Forced so the sprite is set even while a tap chain runs.
-		BattleMember[i].SetSpriteStudioImage(true);
+		battleMembers[i].SetSpriteStudioImage(true);
 	}
 	
 	public static void SetAttackEffectObject(int i, GameObject GO) {
-		BattleMember[i].AttackEffectObject = GO.GetComponent<UISprite>();
-		BattleMember[i].AttackEffectObject.gameObject.SetActive(false);
+		battleMembers[i].AttackEffectObject = GO.GetComponent<UISprite>();
+		battleMembers[i].AttackEffectObject.gameObject.SetActive(false);
 	}
 	
 	public static void SetDamageEffectObject(int i, GameObject GO) {
-		BattleMember[i].DamageEffectObject = GO.GetComponent<UILabel>();
-		BattleMember[i].DamageEffectObject.gameObject.SetActive(false);
+		battleMembers[i].DamageEffectObject = GO.GetComponent<UILabel>();
+		battleMembers[i].DamageEffectObject.gameObject.SetActive(false);
 	}
 	
 	public static void ReloadGirlData(int girlId) {
-		BattleMember[BattleMemberIds[girlId]].ReloadGirlData();
+		battleMembers[BattleMemberIds[girlId]].ReloadGirlData();
 		// Every member's PPS feeds the EX attacks, so they are recomputed after any reload.
 		SetExCharacterAttack();
 	}
@@ -99,7 +99,7 @@ public class BattleMemberController {
 	public static void ReloadAllGirlData() {
 		// New dictionaries drop the old members with their sprite and label links, so the
 		// Set*Object calls must be made again.
-		BattleMember = new Dictionary<int, BattleMember>();
+		battleMembers = new Dictionary<int, BattleMember>();
 		BattleMemberIds = new Dictionary<int, int>();
 		int i = 0;
 		for (int id = 1; id <= GirlSetting.GirlId.maxId; id++) {
@@ -107,14 +107,14 @@ public class BattleMemberController {
 				continue;
 			}
 			i++;
-			BattleMember[i] = new BattleMember(id);
+			battleMembers[i] = new BattleMember(id);
 			BattleMemberIds[id] = i;
 		}
 		SetExCharacterAttack();
 	}
 	
 	private static void SetExCharacterAttack() {
-		foreach(KeyValuePair<int, BattleMember> bm in BattleMember) {
+		foreach(KeyValuePair<int, BattleMember> bm in battleMembers) {
 			if (bm.Value.IsExCharacter() == false) {
 				continue;
 			}
@@ -128,7 +128,7 @@ public class BattleMemberController {
 	 */
 	public static void SetTapAttack() {
 		int i = 0;
-		foreach(KeyValuePair<int, BattleMember> bm in BattleMember) {
+		foreach(KeyValuePair<int, BattleMember> bm in battleMembers) {
 			bm.Value.SetTapAttack(0.01f);
 			i++;
 		}
@@ -136,7 +136,7 @@ public class BattleMemberController {
 	
 	/**退職直後に次のダメージ数値の表示を抑制する*/
 	public static void SetAntiOnlyDamageNumber() {
-		foreach(KeyValuePair<int, BattleMember> bm in BattleMember) {
+		foreach(KeyValuePair<int, BattleMember> bm in battleMembers) {
 			// SetAttackEffect clears the flag when a new attack starts, so only damage landing
 			// before then is silenced.
 			bm.Value.antiOnlyDamageNumber = true;
@@ -145,7 +145,7 @@ public class BattleMemberController {
 	
 	/**退職したら、キャラクターの連撃を止める*/
 	public static void CancelTapEffect() {
-		foreach(KeyValuePair<int, BattleMember> bm in BattleMember) {
+		foreach(KeyValuePair<int, BattleMember> bm in battleMembers) {
 			// Only the flag is cleared. tapAttackStock keeps its value and carries into the next
 			// chain.
 			bm.Value.tapAttackEnable = false;

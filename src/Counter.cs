@@ -75,7 +75,6 @@ public class Counter
 
 		ScottGarland.BigInteger diff;
 		ScottGarland.BigInteger diff10000;
-		ScottGarland.BigInteger gap;
 		ScottGarland.BigInteger showNum;
 
 		diff = afterCounterAnimation - beforCounterAnimation;
@@ -86,15 +85,15 @@ public class Counter
 		// scale.
 		diff10000 = diff10000 / 10000;
 
-		gap = beforCounterAnimation + diff10000;
+		showNum = beforCounterAnimation + diff10000;
 
 		// UseTotalPoint can push the start value below zero, so the shown figure is floored at 0.
-		if (gap < 0)
+		if (showNum < 0)
 		{
-			gap = 0;
+			showNum = 0;
 		}
 
-		GO.transform.Find("Total").GetComponent<UILabel>().text = Counter.BigIntNumberFormat(gap, 0);
+		GO.transform.Find("Total").GetComponent<UILabel>().text = Counter.BigIntNumberFormat(showNum, 0);
 
 		SetPPSImage(GO);
 	}

@@ -44,15 +44,15 @@ public class Debuger
 
     public static void DisplayBigLog(GameObject GO)
     {
-        string GOText = string.Empty;
-        string GO2Text = string.Empty;
+        string firstColumnText = string.Empty;
+        string secondColumnText = string.Empty;
         {
             var cnt = 0;
             // First column lists the current stage and down, at most 15 entries.
             for (int index = UserData.GetPlayingStageId(); index >= 1; index--)
             {
                 cnt++;
-                GOText +=
+                firstColumnText +=
                     "ST：" + index + "  "
                     + "30分：" + pushDebug30minuteButtonCount[index] + "回\n";
                 if(cnt >= 15)
@@ -65,14 +65,14 @@ public class Debuger
             // stage is 15 or less.
             for (int index = UserData.GetPlayingStageId() - 15; index >= 1; index--)
             {
-                GO2Text +=
+                secondColumnText +=
                     "ST：" + index + "  "
                     + "30分：" + pushDebug30minuteButtonCount[index] + "回\n";
             }
         }
 
-        GO.GetComponent<UILabel>().text = GOText;
-        GO.transform.Find("body2").GetComponent<UILabel>().text = GO2Text;
+        GO.GetComponent<UILabel>().text = firstColumnText;
+        GO.transform.Find("body2").GetComponent<UILabel>().text = secondColumnText;
 
         GO.SetActive(true);
     }

@@ -25,11 +25,11 @@ public class Sound
 
   public static void LevelUp(int listNumber){
 
-    string[] Sound = { "29_", "30_", "c34"};
-    string[] Sound2 = { "29_2_", "30_2_", "k34"};
+    string[] voiceNames = { "29_", "30_", "c34"};
+    string[] voiceNames2 = { "29_2_", "30_2_", "k34"};
 
-	com.dornetro.unityLibraries.LS.Sound.PlaySE( "Common/Sound/TestVoice2/" + Sound[1], 1, 0.8f );
-	com.dornetro.unityLibraries.LS.Sound.PlaySE( "Common/Sound/TestVoice2/" + Sound2[1], 2, 1f );
+	com.dornetro.unityLibraries.LS.Sound.PlaySE( "Common/Sound/TestVoice2/" + voiceNames[1], 1, 0.8f );
+	com.dornetro.unityLibraries.LS.Sound.PlaySE( "Common/Sound/TestVoice2/" + voiceNames2[1], 2, 1f );
 
   }
   public static void BossWarning(){
