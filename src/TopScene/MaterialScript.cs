@@ -108,7 +108,7 @@ namespace TopScene
 		{
 			List<BoosterSetting.BoosterSettingBase> boosterList = new List<BoosterSetting.BoosterSettingBase> (BoosterSetting.GetBoosterList ().Values);
 			itemList = new Dictionary<int, GameObject> ();
-			GameObject sceneryBase = Control.layouts ["Material"];
+			GameObject layout = Control.layouts ["Material"];
 			Dictionary<int,BoosterSetting.BoosterSettingBase> boosterListSort = new Dictionary<int, BoosterSetting.BoosterSettingBase> ();
 			int itemCount = boosterList.Count;
 			// Selection sort by the sort field: each pass takes the remaining booster with the
@@ -161,7 +161,7 @@ namespace TopScene
 				GameObject targetBase;
 				// Rows are reused by name across visits and only created when missing. Earlier all
 				// rows were deactivated, so rows beyond this visit's count stay hidden.
-				if(sceneryBase.transform.Find("ItemList/ItemList/List_" + index) == null)
+				if(layout.transform.Find("ItemList/ItemList/List_" + index) == null)
 				{
 					targetBase = Object.Instantiate(listBase) as GameObject;
 					// Setting parent directly keeps the world transform, so scale is reset to 1
@@ -209,8 +209,8 @@ namespace TopScene
 					case BoosterSetting.BoosterEffectiveType.AllAttack:
 						// The all-attack bonus is read from girl 1's data as the shared figure.
 						// Example: current 10 and effective 5 shows "+10% → 15%".
-						GirlSetting.RealGirlData alladataData = GirlSetting.GetRealGirlData (1);
-						itemTransform.Find ("Effect").GetComponent<UILabel> ().text = "现在：+" + alladataData.itemAttackEffectiveTypeAll + "% → " + (alladataData.itemAttackEffectiveTypeAll + boosterPair.Value.effective) + "%";
+						GirlSetting.RealGirlData allAttackData = GirlSetting.GetRealGirlData (1);
+						itemTransform.Find ("Effect").GetComponent<UILabel> ().text = "现在：+" + allAttackData.itemAttackEffectiveTypeAll + "% → " + (allAttackData.itemAttackEffectiveTypeAll + boosterPair.Value.effective) + "%";
 						break;
 					case BoosterSetting.BoosterEffectiveType.GirlAttack:
 						GirlSetting.RealGirlData girlAttackEffecrtiveData = GirlSetting.GetRealGirlData (boosterPair.Value.targetGirlId);
@@ -256,7 +256,7 @@ namespace TopScene
 				}
 				index ++;
 				GameObject targetBase;
-				if(sceneryBase.transform.Find("GotList/ItemList/List_" + index) == null)
+				if(layout.transform.Find("GotList/ItemList/List_" + index) == null)
 				{
 					targetBase = Object.Instantiate(GotBase) as GameObject;
 					targetBase.transform.parent = Find ("GotList/ItemList").transform;
@@ -308,13 +308,13 @@ namespace TopScene
 				switch (settingData.effectiveType)
 				{
 					case BoosterSetting.BoosterEffectiveType.AllAttack:
-						GirlSetting.RealGirlData alladataData = GirlSetting.GetRealGirlData (1);
+						GirlSetting.RealGirlData allAttackData = GirlSetting.GetRealGirlData (1);
 						// Once owned, only the current value is shown, because the bonus is
 						// already included.
 						if (UserData.IsBoosterGet (settingData.id)) {
-							targetTransform.Find ("Effect").GetComponent<UILabel> ().text = "现在：+" + alladataData.itemAttackEffectiveTypeAll + "%";
+							targetTransform.Find ("Effect").GetComponent<UILabel> ().text = "现在：+" + allAttackData.itemAttackEffectiveTypeAll + "%";
 						} else {
-							targetTransform.Find ("Effect").GetComponent<UILabel> ().text = "现在：+" + alladataData.itemAttackEffectiveTypeAll + "% → " + (alladataData.itemAttackEffectiveTypeAll + settingData.effective) + "%";
+							targetTransform.Find ("Effect").GetComponent<UILabel> ().text = "现在：+" + allAttackData.itemAttackEffectiveTypeAll + "% → " + (allAttackData.itemAttackEffectiveTypeAll + settingData.effective) + "%";
 						}
 						break;
 					case BoosterSetting.BoosterEffectiveType.GirlAttack:

@@ -91,7 +91,7 @@ public PowerUpScript(string layoutName) : base(layoutName)
 		}
 		
 		// The banner sits 170 units below the last row.
-		Find("Scroll/Banner").transform.localPosition = new Vector3(0.0f, (float)(girlPosition-170.0f), 0.0f);
+		Find("Scroll/Banner").transform.localPosition = new Vector3(0.0f, girlPosition-170.0f, 0.0f);
 
 		ClickEvent.SetOnClickEvent( Find("Scroll/Banner/Texture"), ()=>{
 			Application.OpenURL("http://banner.example/");
@@ -211,10 +211,10 @@ public PowerUpScript(string layoutName) : base(layoutName)
 		else Sound.TestBGM();
 		
 			
-		var sr = StageSetting.GetPlayingStageData();
+		var nowStageData = StageSetting.GetPlayingStageData();
 			
 		// 背景イメージ変更
-		Find("BackGround").GetComponent<UITexture>().mainTexture = Resources.Load("Common/Image/Background/" + sr.background) as Texture2D;
+		Find("BackGround").GetComponent<UITexture>().mainTexture = Resources.Load("Common/Image/Background/" + nowStageData.background) as Texture2D;
 		
 		// The auto-attack time is in seconds and is shown in hours: 7200 shows as 2, 5400 as 1.5.
 		Find("Scroll/AutoText").GetComponent<UILabel>().text = "我们在应用结束后~~~" + (UserData.GetAutoAttackTime() / 3600f) + "小时也会一直战斗！"; 
@@ -322,20 +322,20 @@ public PowerUpScript(string layoutName) : base(layoutName)
 		// On equal sort values the earlier entry in the list wins, because the comparison is
 		// strict.
 		for(var i=1; i<= count; ++i){
-			var temp = new GirlSetting.RealGirlData();
+			var lowestGirlData = new GirlSetting.RealGirlData();
 			// Starting value for the minimum search. An entry whose sort is 100000000 or more is
-			// never picked, so the default-constructed temp is stored in its place.
-			temp.sort = 100000000;
+			// never picked, so the default-constructed lowestGirlData is stored in its place.
+			lowestGirlData.sort = 100000000;
 			
 			foreach(var girlData in girlDataList){
-				if(temp.sort > girlData.sort){					
-					temp = girlData;
+				if(lowestGirlData.sort > girlData.sort){					
+					lowestGirlData = girlData;
 				}
 			}
 			
 
-			girlDataList.Remove(temp);			
-			sortGirlDataList[i] = temp;	
+			girlDataList.Remove(lowestGirlData);			
+			sortGirlDataList[i] = lowestGirlData;	
 		}
 		
 		girlDataCache = sortGirlDataList;

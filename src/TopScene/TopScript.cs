@@ -340,7 +340,7 @@ namespace TopScene
 				}
 
 			    // 雲部分のループ処理
-			    float[] posY = {0, -560, 550, -550, 550, -550, 550};
+			    float[] posX = {0, -560, 550, -550, 550, -550, 550};
 			    // Cloud layer i drifts left at i*40 units/s and down at 300 units/s. Below -720 it
 			    // jumps back to Y 720.
 			    for (int i=1; i<=6; i++) {
@@ -353,7 +353,7 @@ namespace TopScene
 			        // 下まで行ったら、上へ移動
 			        if(this.Find("ClearEffect/Storm" + i).transform.localPosition.y < -720) {
 			            this.Find("ClearEffect/Storm" + i).transform.localPosition = new UnityEngine.Vector3(
-			                posY[i],
+			                posX[i],
 			                720,
 			                this.Find("ClearEffect/Storm" + i).transform.localPosition.z
 			                );
@@ -1161,8 +1161,8 @@ namespace TopScene
 
 			if (!UserData.GetOffAdFlag()) {
 				AdManager
-					adm1 =AdManager.GetInstance();
-				adm1.ShowSelect( "IMobileIconAd_top"
+					adm =AdManager.GetInstance();
+				adm.ShowSelect( "IMobileIconAd_top"
 				);
 			}
 
