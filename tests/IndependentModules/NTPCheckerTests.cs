@@ -17,7 +17,7 @@ public class NTPCheckerTests
 		using (UdpClient silent = new UdpClient(new IPEndPoint(IPAddress.Parse("127.0.0.2"), 123))) {
 			NTPChecker.host = "127.0.0.2";
 			Exception lost = null;
-			Thread receive = new Thread(() => lost = Record.Exception(() => NTPChecker.GetUnixtimeRaw())) { IsBackground = true };
+			Thread receive = new Thread(() => lost = Record.Exception(() => NTPChecker.GetNtpTimeRaw())) { IsBackground = true };
 			receive.Start();
 			Assert.True(receive.Join(10000));
 			Assert.IsType<SocketException>(lost);

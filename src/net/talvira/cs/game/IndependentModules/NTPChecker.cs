@@ -30,7 +30,7 @@ namespace net.talvira.cs.game.IndependentModules
         /// NTPサーバの時刻を生で返す
         /// </summary>
         /// <returns>1900/1/1からの経過秒数</returns>
-        public static ulong GetUnixtimeRaw()
+        public static ulong GetNtpTimeRaw()
         {
             //使用するエンドポイントとIPアドレス
             UdpClient udpClient;
@@ -64,10 +64,10 @@ namespace net.talvira.cs.game.IndependentModules
             ulong intPart;
             // Bytes 40 to 43 hold the big-endian whole seconds of the transmit timestamp, counted
             // from 1900. The fractional seconds are ignored.
-            ulong a = (ulong)ntpData[40];
-            ulong b = (ulong)ntpData[41];
-            ulong c = (ulong)ntpData[42];
-            ulong d = (ulong)ntpData[43];
+            ulong a = ntpData[40];
+            ulong b = ntpData[41];
+            ulong c = ntpData[42];
+            ulong d = ntpData[43];
 
             intPart = (a << 24) | (b << 16) | (c << 8) | d;
 
@@ -83,7 +83,7 @@ namespace net.talvira.cs.game.IndependentModules
             DateTime time = new DateTime(1900, 1, 1);
 
             // Adds the offset to the seconds counted from 1900. The default of 32400 is 9 hours.
-            time = time.AddSeconds((double)(GetUnixtimeRaw() + utcOffsetSec));
+            time = time.AddSeconds(GetNtpTimeRaw() + utcOffsetSec);
 
             return time;
         }
@@ -97,14 +97,14 @@ namespace net.talvira.cs.game.IndependentModules
         /// <returns>時間差（マイナスの場合あり）</returns>
         public static float GetEnvTimeAndNTPTimeSpanSec()
         {
-            // The local UTC offset is in whole seconds, despite the name. A negative offset wraps
+            // The local UTC offset is in whole seconds. A negative offset wraps
             // when cast to ulong.
-            ulong utcOffsetMicroSec = (ulong)(long)new DateTimeOffset(DateTime.Now).Offset.TotalSeconds;
+            ulong utcOffsetSec = (ulong)(long)new DateTimeOffset(DateTime.Now).Offset.TotalSeconds;
 
-            DateTime localTime = NTPChecker.GetDateTime(utcOffsetMicroSec);
+            DateTime ntpTime = NTPChecker.GetDateTime(utcOffsetSec);
             // A positive result means the local clock is ahead of the NTP time. Each call blocks
             // on a network round trip.
-            TimeSpan ts = DateTime.Now - localTime;
+            TimeSpan ts = DateTime.Now - ntpTime;
 
             return (float)ts.TotalSeconds;
         }
