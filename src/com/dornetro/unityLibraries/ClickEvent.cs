@@ -53,15 +53,15 @@ namespace com.dornetro.unityLibraries
 			}
 
 			/// <summary>Sizes the tap area to width and height times the widget's shown size.</summary>
-			public static void ModificationColliderSize(GameObject target, float width, float height)
+			public static void ModificationColliderSize(GameObject target, float widthScale, float heightScale)
 			{
 				UIWidget widget = target.GetComponent<UIWidget>();
-				target.GetComponent<BoxCollider>().size = new Vector3(widget.width * width, widget.height * height, 0);
+				target.GetComponent<BoxCollider>().size = new Vector3(widget.width * widthScale, widget.height * heightScale, 0);
 			}
 
-			public static void ModificationColliderSize(Transform target, float width, float height)
+			public static void ModificationColliderSize(Transform target, float widthScale, float heightScale)
 			{
-				ModificationColliderSize(target.gameObject, width, height);
+				ModificationColliderSize(target.gameObject, widthScale, heightScale);
 			}
 
 			private static void Set(GameObject target, Action action, UIButtonMessage.Trigger trigger)

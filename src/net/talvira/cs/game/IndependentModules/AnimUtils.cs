@@ -355,8 +355,8 @@ namespace net.talvira.cs.game.IndependentModules
                 {
                     // This reads Time.time instead of the sequencer's progress, so the value
                     // follows wall time even if the task runs longer or shorter.
-                    var ratio = Easing.Update(easingOutTag, UnityEngine.Time.time);
-                    runningAction(ratio);
+                    var currentValue = Easing.Update(easingOutTag, UnityEngine.Time.time);
+                    runningAction(currentValue);
                 }
                 }
                 );
@@ -412,8 +412,8 @@ namespace net.talvira.cs.game.IndependentModules
                         },
                         onUpdate = (progress) =>
                     {
-                        var ratio = Easing.Update(easingInTag, UnityEngine.Time.time);
-                        runningAction(ratio);
+                        var currentValue = Easing.Update(easingInTag, UnityEngine.Time.time);
+                        runningAction(currentValue);
                     }
                     }
                     );
@@ -539,8 +539,8 @@ namespace net.talvira.cs.game.IndependentModules
                 },
                     onUpdate = (progress) =>
                 {
-                    var ratio = Easing.Update(easingOutTag, UnityEngine.Time.time);
-                    runningAction(ratio);
+                    var currentValue = Easing.Update(easingOutTag, UnityEngine.Time.time);
+                    runningAction(currentValue);
                 }
                 }
                 );
@@ -573,8 +573,8 @@ namespace net.talvira.cs.game.IndependentModules
                     },
                         onUpdate = (progress) =>
                     {
-                        var ratio = Easing.Update(easingInTag, UnityEngine.Time.time);
-                        runningAction(ratio);
+                        var currentValue = Easing.Update(easingInTag, UnityEngine.Time.time);
+                        runningAction(currentValue);
                     }
                     }
                     );
@@ -717,18 +717,18 @@ namespace net.talvira.cs.game.IndependentModules
                                     },
                                     onUpdate = (bouneProgress) =>
                                     {
-                                        var bounceRatio = Easing.Update(
+                                        var bounceValue = Easing.Update(
                                             easingOutTag,
                                             UnityEngine.Time.time);
 
                                         // Clamps the rise to the peak in case the frame time runs
                                         // past the end of the segment.
-                                        if (bounceRatio > (startValue + ((endValue - startValue) + bounceSize)))
+                                        if (bounceValue > (startValue + ((endValue - startValue) + bounceSize)))
                                         {
-                                            bounceRatio = (startValue + ((endValue - startValue) + bounceSize));
+                                            bounceValue = (startValue + ((endValue - startValue) + bounceSize));
                                         }
 
-                                        runningAction(bounceRatio);
+                                        runningAction(bounceValue);
                                     }
                                 }
                             );
@@ -753,17 +753,17 @@ namespace net.talvira.cs.game.IndependentModules
                                     },
                                     onUpdate = (bouneProgress) =>
                                     {
-                                        var bounceRatio = Easing.Update(
+                                        var bounceValue = Easing.Update(
                                             easingInTag,
                                             UnityEngine.Time.time);
 
                                         // Clamps the fall at endValue for the same reason.
-                                        if (bounceRatio < endValue)
+                                        if (bounceValue < endValue)
                                         {
-                                            bounceRatio = endValue;
+                                            bounceValue = endValue;
                                         }
 
-                                        runningAction(bounceRatio);
+                                        runningAction(bounceValue);
                                     }
                                 }
                             );
@@ -879,10 +879,8 @@ namespace net.talvira.cs.game.IndependentModules
                 var testInt = 1;
                 for (int i = 0; i < 10000; i++)
                 {
-                    var i_copy = i;
-
                     AnimUtils.AddTweenTask(
-                        "test" + i_copy,
+                        "test" + i,
                         Easing.OutBounce,
                         1f, 100,
                         1f, 100,
@@ -897,8 +895,8 @@ namespace net.talvira.cs.game.IndependentModules
                 }
                 sw.Stop();
 
-                var time1 = ((double)sw.ElapsedTicks / (double)System.Diagnostics.Stopwatch.Frequency);
-                sb.Append(string.Format("登録計測時間：{0}\n", time1));
+                var registerSeconds = ((double)sw.ElapsedTicks / (double)System.Diagnostics.Stopwatch.Frequency);
+                sb.Append(string.Format("登録計測時間：{0}\n", registerSeconds));
                 sw.Reset();
                 sw.Start();
 
@@ -916,8 +914,8 @@ namespace net.talvira.cs.game.IndependentModules
                 var postMemory = GC.GetTotalMemory(false);
                 sb.Append(string.Format("利用メモリ量：{0}\n", postMemory - preMemory));
 
-                var time2 = ((double)sw.ElapsedTicks / (double)System.Diagnostics.Stopwatch.Frequency);
-                sb.Append(string.Format("実行計測時間：{0}\n", time2));
+                var runSeconds = ((double)sw.ElapsedTicks / (double)System.Diagnostics.Stopwatch.Frequency);
+                sb.Append(string.Format("実行計測時間：{0}\n", runSeconds));
 
             }
 

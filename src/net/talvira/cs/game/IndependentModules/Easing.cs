@@ -291,19 +291,19 @@ namespace net.talvira.cs.game.IndependentModules
         {
             // Throws KeyNotFoundException if the tag was never started or has already been
             // stopped.
-            var params1 = paramSet[tag];
+            var easingParams = paramSet[tag];
 
             // While paused the last computed value is returned unchanged.
-            if (!params1.paused)
+            if (!easingParams.paused)
             {
                 // それまでの経過秒数
-                params1.currentProgress = Math.Min(currentTime - params1.startTime, params1.length);
+                easingParams.currentProgress = Math.Min(currentTime - easingParams.startTime, easingParams.length);
 
                 // イベント関数に基づいて次の位置を変更して保持する
-                params1.latestValue = params1.easingFunc(params1.currentProgress, params1.startValue, params1.changeInValue, params1.length);
+                easingParams.latestValue = easingParams.easingFunc(easingParams.currentProgress, easingParams.startValue, easingParams.changeInValue, easingParams.length);
             }
 
-            return params1.latestValue;
+            return easingParams.latestValue;
         }
 
         /// <summary>
@@ -339,17 +339,17 @@ namespace net.talvira.cs.game.IndependentModules
         /// <returns></returns>
         public static void Start(object tag, Func<float, float, float, float, float> easingFunc, float startTime, float duration, float startValue, float endValue)
         {
-            var params1 = new EasingParams();
-            params1.easingFunc = easingFunc;
+            var easingParams = new EasingParams();
+            easingParams.easingFunc = easingFunc;
             // Calling Start again with the same tag replaces its state and clears any pause.
-            params1.paused = false;
-            params1.startTime = startTime;
-            params1.endTime = startTime + duration;
-            params1.startValue = startValue;
-            params1.endValue = endValue;
-            params1.changeInValue = endValue - startValue;
-            params1.length = duration;
-            paramSet[tag] = params1;
+            easingParams.paused = false;
+            easingParams.startTime = startTime;
+            easingParams.endTime = startTime + duration;
+            easingParams.startValue = startValue;
+            easingParams.endValue = endValue;
+            easingParams.changeInValue = endValue - startValue;
+            easingParams.length = duration;
+            paramSet[tag] = easingParams;
         }
 
         /// <summary>
@@ -359,8 +359,8 @@ namespace net.talvira.cs.game.IndependentModules
         public static bool IsRunning(object tag, float currentTime)
         {
             /*イベント情報*/
-            var params1 = paramSet[tag];
-            return (currentTime < params1.endTime);
+            var easingParams = paramSet[tag];
+            return (currentTime < easingParams.endTime);
         }
 
         /// <summary>
@@ -388,9 +388,9 @@ namespace net.talvira.cs.game.IndependentModules
         /// </summary>
         public static void Pause(object tag, float currentTime)
         {
-            var i = paramSet[tag];
-            i.paused = true;
-            i.pausedTime = currentTime;
+            var easingParams = paramSet[tag];
+            easingParams.paused = true;
+            easingParams.pausedTime = currentTime;
 
         }
 
@@ -399,13 +399,13 @@ namespace net.talvira.cs.game.IndependentModules
         /// </summary>
         public static void Resume(object tag, float currentTime)
         {
-            var i = paramSet[tag];
-            i.paused = false;
+            var easingParams = paramSet[tag];
+            easingParams.paused = false;
             // Shifts the start so that the elapsed progress carries on from currentProgress.
-            i.startTime = currentTime - i.currentProgress;
+            easingParams.startTime = currentTime - easingParams.currentProgress;
             // The end keeps the remaining length. For example, length 4, progress 1 and resume at
             // 10 give startTime 9 and endTime 13.
-            i.endTime = currentTime + (i.length - i.currentProgress);
+            easingParams.endTime = currentTime + (easingParams.length - easingParams.currentProgress);
         }
 
         /// <summary>

@@ -25,9 +25,9 @@ namespace net.talvira.cs.game.IndependentModules
 		/// </summary>
 		static bool allStopped = true;
 
-		public static void AddOnGroupFinishedAction( string str, Action action )
+		public static void AddOnGroupFinishedAction( string groupKey, Action action )
 		{
-			AddOnGroupFinishedAction( StringKey.Get( str ), action );
+			AddOnGroupFinishedAction( StringKey.Get( groupKey ), action );
 		}
 		public static void AddOnGroupFinishedAction( IUniqueKey key, Action action )
 		{
@@ -236,10 +236,10 @@ namespace net.talvira.cs.game.IndependentModules
 		//
 		// グループ単位で終了情報取得
 		//
-		public static bool GroupIsFinished( string str )
+		public static bool GroupIsFinished( string groupKey )
 		{
 			if( allStopped ) return true;
-			return GroupIsFinished( StringKey.Get( str ) );
+			return GroupIsFinished( StringKey.Get( groupKey ) );
 		}
 		public static bool GroupIsFinished( IUniqueKey groupKey )
 		{
@@ -247,11 +247,11 @@ namespace net.talvira.cs.game.IndependentModules
 
 			foreach( var v in _tasks )
 			{
-				var t = v.Value;
+				var sequence = v.Value;
 				// Sequences added without a group share DefaultKey, so they all count toward the
 				// default group.
-				if( t.groupKey.Equals( groupKey ) )
-					if( t.Count != 0 ) return false;
+				if( sequence.groupKey.Equals( groupKey ) )
+					if( sequence.Count != 0 ) return false;
 			}
 
 
@@ -274,8 +274,7 @@ namespace net.talvira.cs.game.IndependentModules
 
 			// A pending ForceFinishTask consumes this whole update; the head task is not advanced
 			// in the same call.
-			var forceFinish = CheckForceFinish( tag );
-			if( forceFinish ) return;
+			if( CheckForceFinish( tag ) ) return;
 
 			// Only the head task runs; the rest wait their turn.
 			TaskBase t = _tasks[tag][0];
@@ -373,9 +372,9 @@ namespace net.talvira.cs.game.IndependentModules
 		{
 			SetForceFinish( DefaultKey );
 		}
-		public static void SetGroupForceFinish( string str )
+		public static void SetGroupForceFinish( string groupKey )
 		{
-			SetGroupForceFinish( StringKey.Get( str ) );
+			SetGroupForceFinish( StringKey.Get( groupKey ) );
 		}
 		public static void SetGroupForceFinish( IUniqueKey groupKey )
 		{
@@ -694,7 +693,7 @@ namespace net.talvira.cs.game.IndependentModules
 			/// handlers it sets.
 			/// </summary>
 			public Action onStart = () => { };
-			public Action<float> onUpdate = (time) => { };
+			public Action<float> onUpdate = (progress) => { };
 			public Action onFinished = () => { };
 			public float startTimeSec;
 			public bool isStarted;
@@ -703,7 +702,7 @@ namespace net.talvira.cs.game.IndependentModules
 
 			public float durationSec { get; set; }
 			public void RunOnStart() { onStart(); }
-			public void RunOnUpdate( float time ) { onUpdate( time ); }
+			public void RunOnUpdate( float progress ) { onUpdate( progress ); }
 			public void RunOnFinished()
 			{
 				onFinished();

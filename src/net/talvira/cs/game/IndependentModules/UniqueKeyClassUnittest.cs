@@ -25,22 +25,22 @@ namespace net.talvira.cs.game.IndependentModules
 			// Collects first so the baseline excludes earlier garbage. The later reading still
 			// counts the list's own growth.
 			System.GC.Collect();
-			long s = System.GC.GetTotalMemory( false );
-			sb.Append( "preMemory=" + s + "\n" );
+			long preMemory = System.GC.GetTotalMemory( false );
+			sb.Append( "preMemory=" + preMemory + "\n" );
 
-			List<StringKey> l = new List<StringKey>();
+			List<StringKey> keys = new List<StringKey>();
 
 			sw.Start();
 			for( int i = 0; i < size; i++ )
 			{
 				// The same key every time, so the memory measured is mostly the list's backing
 				// array rather than new keys.
-				l.Add( StringKey.Get( "test" ) );
+				keys.Add( StringKey.Get( "test" ) );
 			}
 			sw.Stop();
 
-			long e = System.GC.GetTotalMemory( false );
-			sb.Append( "利用メモリ量：" + ( e - s ) + "\n" );
+			long postMemory = System.GC.GetTotalMemory( false );
+			sb.Append( "利用メモリ量：" + ( postMemory - preMemory ) + "\n" );
 			double sec = sw.ElapsedTicks / (double)Stopwatch.Frequency;
 			sb.Append( "計測時間：" + sec + "\n" );
 			sb.Append( "====UNITTEST END====\n" );
