@@ -288,12 +288,10 @@ namespace AdventureScene
 			TopScene.TopScript.adventurePopUpDisplayed = false;
 			
 			Dictionary<int,string> adventureList = new Dictionary<int, string>();
-			// Keys 1-4 must match the adventureId values, or the lookup below throws
-			// KeyNotFoundException.
-			adventureList[1] = "tanken_0.5";
-			adventureList[2] = "tanken_4";
-			adventureList[3] = "tanken_8";
-			adventureList[4] = "premium_8";
+			adventureList[AdventureSetting.adventureId.min30] = "tanken_0.5";
+			adventureList[AdventureSetting.adventureId.hour4] = "tanken_4";
+			adventureList[AdventureSetting.adventureId.hour8] = "tanken_8";
+			adventureList[AdventureSetting.adventureId.premium8] = "premium_8";
 			dornetroUnityPlugin2.sendGoogleAnalyticsEvent( "director", "tanken", adventureList[selectingAdventure] );
 			
 			if( GameObject.Find("fello_push") != null ){
@@ -332,8 +330,8 @@ namespace AdventureScene
 		}
 		
 		private void SetAdventuringImage(){
-			int targetTime = (int)UserData.GetAdventureFinishTime();
-			int restTime = (int)targetTime - (int)Utils.GetUnixTime();
+			int targetTime = UserData.GetAdventureFinishTime();
+			int restTime = targetTime - Utils.GetUnixTime();
 			
 			// Integer division charges 50 stones for each whole 30 minutes left plus 50; e.g. 5400
 			// s left gives 50+3*50=200, and under 1800 s it costs 50.

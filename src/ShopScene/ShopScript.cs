@@ -324,8 +324,8 @@ namespace ShopScene
         /// </summary>
         public static void SetGentlemanStoneImage(int stoneCount)
         {
-            ((UnityEngine.Component)Control.layouts["Shop"].transform.Find("Scroll/HeaderItems/NowStone")).GetComponent<UILabel>().text = "[4c2401]现在：" + stoneCount + "钻石~";
-            ((UnityEngine.Component)Control.layouts["Shop"].transform.Find("PopUp_Kakunin/NowStone")).GetComponent<UILabel>().text = "[000000]现在：" + stoneCount + "钻石~";
+            Control.layouts["Shop"].transform.Find("Scroll/HeaderItems/NowStone").GetComponent<UILabel>().text = "[4c2401]现在：" + stoneCount + "钻石~";
+            Control.layouts["Shop"].transform.Find("PopUp_Kakunin/NowStone").GetComponent<UILabel>().text = "[000000]现在：" + stoneCount + "钻石~";
         }
 
         /// <summary>
@@ -333,8 +333,8 @@ namespace ShopScene
         /// </summary>
         public static void SetGentlemanStoneErrorImage()
         {
-            ((UnityEngine.Component)Control.layouts["Shop"].transform.Find("Scroll/HeaderItems/NowStone")).GetComponent<UILabel>().text = "[ff0000]无法连接网络\n~~~~~~~~~~~";
-            ((UnityEngine.Component)Control.layouts["Shop"].transform.Find("PopUp_Kakunin/NowStone")).GetComponent<UILabel>().text = "[ff0000]无法连接网络\n~~~~~~~~~~~";
+            Control.layouts["Shop"].transform.Find("Scroll/HeaderItems/NowStone").GetComponent<UILabel>().text = "[ff0000]无法连接网络\n~~~~~~~~~~~";
+            Control.layouts["Shop"].transform.Find("PopUp_Kakunin/NowStone").GetComponent<UILabel>().text = "[ff0000]无法连接网络\n~~~~~~~~~~~";
         }
 
         /// <summary>
@@ -493,11 +493,11 @@ namespace ShopScene
 
                         // Google解析
                         Dictionary<int, string> gaGirlIds = new Dictionary<int, string>();
-                        gaGirlIds[21] = "charlotte";
-                        gaGirlIds[22] = "alice";
-                        gaGirlIds[23] = "minami";
-                        gaGirlIds[24] = "kyouka";
-                        gaGirlIds[25] = "whitejyoou";
+                        gaGirlIds[GirlSetting.GirlId.Charlotte01] = "charlotte";
+                        gaGirlIds[GirlSetting.GirlId.Alice01] = "alice";
+                        gaGirlIds[GirlSetting.GirlId.Minami01] = "minami";
+                        gaGirlIds[GirlSetting.GirlId.Kyouka01] = "kyouka";
+                        gaGirlIds[GirlSetting.GirlId.QueenWhite01] = "whitejyoou";
                         // The analytics label is taken after the purchase has been saved. The name
                         // map covers only girls 21 to 25; any other number would throw on lookup.
                         dornetroUnityPlugin2.sendGoogleAnalyticsEvent("director", "exgirl", gaGirlIds[buyingItemNumber] + "_" + (UserData.GetGirlLimitOverLevel(buyingItemNumber) + 1));
