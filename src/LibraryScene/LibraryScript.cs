@@ -188,20 +188,20 @@ namespace LibraryScene {
             float last = 0;
             for (var i = 1; i <= 30; i++) {
                 index++;
-                UnityEngine.GameObject ItemList;
+                UnityEngine.GameObject listObject;
                 // Rows are looked up by name and reused, so calling this again refreshes the
                 // existing rows instead of stacking duplicates.
                 if (Control.layouts["Library"].transform.Find("Boss/ItemList/List_" + index) == null) {
-                    ItemList = UnityEngine.Object.Instantiate(itemListBase) as UnityEngine.GameObject;
-                    ItemList.transform.parent = Find("Boss/ItemList").transform;
-                    ItemList.name = "List_" + index;
-                    ItemList.transform.localScale = new UnityEngine.Vector3(1.0f, 1.0f, 1.0f);
+                    listObject = UnityEngine.Object.Instantiate(itemListBase) as UnityEngine.GameObject;
+                    listObject.transform.parent = Find("Boss/ItemList").transform;
+                    listObject.name = "List_" + index;
+                    listObject.transform.localScale = new UnityEngine.Vector3(1.0f, 1.0f, 1.0f);
                 }
                 else {
-                    ItemList = Find("Boss/ItemList/List_" + index);
+                    listObject = Find("Boss/ItemList/List_" + index);
                 }
 
-                var itemListTransform = ItemList.transform;
+                var itemListTransform = listObject.transform;
                 // A boss stays hidden behind "?" only while its stage is uncleared and the game
                 // has never been completed. After one full clear, all 30 are shown.
                 if (i > clearStageId && UserData.GetGameClearCount() == 0) {
@@ -218,10 +218,10 @@ namespace LibraryScene {
                     itemListTransform.Find("Reason").GetComponent<UILabel>().text = bossList[i];
                 }
 
-                ItemList.SetActive(true);
+                listObject.SetActive(true);
                 // Rows are 230 units apart, starting at y=80: row 1 sits at 80, row 2 at -150, row
                 // 30 at -6590. The banner goes 200 below the last row.
-                ItemList.transform.localPosition = new UnityEngine.Vector3(0, 80 - (index - 1) * 230, 0);
+                listObject.transform.localPosition = new UnityEngine.Vector3(0, 80 - (index - 1) * 230, 0);
                 last = 80 - (index - 1) * 230;
             }
 
@@ -243,42 +243,42 @@ namespace LibraryScene {
             // reused on the next call.
             for (int i = 1; i <= 30; i++) {
                 for (int j = 1; j <= 10; j++) {
-                    UnityEngine.GameObject ItemList;
+                    UnityEngine.GameObject listObject;
                     if (Control.layouts["Library"].transform.Find("Monster/ItemList/List_" + i + "_" + j) == null) {
-                        ItemList = UnityEngine.Object.Instantiate(itemListBase) as UnityEngine.GameObject;
-                        ItemList.transform.parent = Find("Monster/ItemList").transform;
-                        ItemList.name = "List_" + i + "_" + j;
-                        ItemList.transform.localScale = new UnityEngine.Vector3(1.0f, 1.0f, 1.0f);
+                        listObject = UnityEngine.Object.Instantiate(itemListBase) as UnityEngine.GameObject;
+                        listObject.transform.parent = Find("Monster/ItemList").transform;
+                        listObject.name = "List_" + i + "_" + j;
+                        listObject.transform.localScale = new UnityEngine.Vector3(1.0f, 1.0f, 1.0f);
                     }
                     else {
-                        ItemList = Find("Monster/ItemList/List_" + i + "_" + j);
+                        listObject = Find("Monster/ItemList/List_" + i + "_" + j);
                     }
 
-                    UnityEngine.Transform itemListTrahsform = ItemList.transform;
+                    UnityEngine.Transform itemListTransform = listObject.transform;
                     // しかるべき地点にいたらもちろん画像を映す
                     if (UserData.GetClearStageId() >= i) {
-                        itemListTrahsform.Find("Monster_Hateri").gameObject.SetActive(false);
-                        itemListTrahsform.Find("Image").GetComponent<UITexture>().mainTexture = UnityEngine.Resources.Load("Scenes/Top/Images/Enemy/enemy" + i + "_" + j) as UnityEngine.Texture2D;
-                        itemListTrahsform.Find("Image").gameObject.SetActive(true);
+                        itemListTransform.Find("Monster_Hateri").gameObject.SetActive(false);
+                        itemListTransform.Find("Image").GetComponent<UITexture>().mainTexture = UnityEngine.Resources.Load("Scenes/Top/Images/Enemy/enemy" + i + "_" + j) as UnityEngine.Texture2D;
+                        itemListTransform.Find("Image").gameObject.SetActive(true);
                     }
 
                     // 今いるや否や倒しているかでも映る
                     else if (UserData.GetPlayingStageId() == i && UserData.GetClearEnemyCount() >= j) {
-                        itemListTrahsform.Find("Monster_Hateri").gameObject.SetActive(false);
-                        itemListTrahsform.Find("Image").GetComponent<UITexture>().mainTexture = UnityEngine.Resources.Load("Scenes/Top/Images/Enemy/enemy" + i + "_" + j) as UnityEngine.Texture2D;
-                        itemListTrahsform.Find("Image").gameObject.SetActive(true);
+                        itemListTransform.Find("Monster_Hateri").gameObject.SetActive(false);
+                        itemListTransform.Find("Image").GetComponent<UITexture>().mainTexture = UnityEngine.Resources.Load("Scenes/Top/Images/Enemy/enemy" + i + "_" + j) as UnityEngine.Texture2D;
+                        itemListTransform.Find("Image").gameObject.SetActive(true);
                     }
 
                     // ただしとっていなければハテナ
                     else {
-                        itemListTrahsform.Find("Monster_Hateri").gameObject.SetActive(true);
-                        itemListTrahsform.Find("Image").gameObject.SetActive(false);
+                        itemListTransform.Find("Monster_Hateri").gameObject.SetActive(true);
+                        itemListTransform.Find("Image").gameObject.SetActive(false);
                     }
 
-                    ItemList.SetActive(true);
+                    listObject.SetActive(true);
                     // The grid is 5 columns with 150 unit spacing. For example, index 7 gives x =
                     // -290 + 2*150 = 10 and y = 130 - 1*150 = -20. The 300 cells take 60 rows.
-                    ItemList.transform.localPosition = new UnityEngine.Vector3(-290 + (index % 5 * 150), 130 - (index / 5 * 150), 0);
+                    listObject.transform.localPosition = new UnityEngine.Vector3(-290 + (index % 5 * 150), 130 - (index / 5 * 150), 0);
                     last = 130 - (index / 5 * 150); 
                     index++;
                 }
@@ -298,10 +298,10 @@ namespace LibraryScene {
         private void SetRankingImages() {
             var ranking = new Dictionary<int, BigInteger>();
             for (int i = 0; i <= GirlSetting.GirlId.maxId; i++) {
-                var numb = UserData.GetGirlTotalDamage(i);
-                if (numb == 0)
+                var totalDamage = UserData.GetGirlTotalDamage(i);
+                if (totalDamage == 0)
                     continue;
-                ranking[i] = numb;
+                ranking[i] = totalDamage;
             }
 
             // 亜人ゼロの時に暴れそう
@@ -315,16 +315,16 @@ namespace LibraryScene {
             // order entries were added.
             for (int i = 1; i <= ranking.Count; i++) {
                 int id = 0;
-                var numb = new BigInteger("0");
+                var maxDamage = new BigInteger("0");
                 foreach (var rank in ranking) {
-                    if (numb < rank.Value) {
+                    if (maxDamage < rank.Value) {
                         if (rankingSorted.ContainsKey(rank.Key))
                             continue;
                         id = rank.Key;
-                        numb = rank.Value;
+                        maxDamage = rank.Value;
                     }
                 }
-                rankingSorted[id] = numb;
+                rankingSorted[id] = maxDamage;
             }
 
             int index = 0;
@@ -335,28 +335,28 @@ namespace LibraryScene {
             // is overwritten on every refresh.
             foreach (var rank in rankingSorted) {
                 index++;
-                UnityEngine.GameObject ItemList;
+                UnityEngine.GameObject listObject;
                 if (Control.layouts["Library"].transform.Find("Ranking/ItemList/List_" + index) == null) {
-                    ItemList = UnityEngine.Object.Instantiate(itemListBase) as UnityEngine.GameObject;
-                    ItemList.transform.parent = Find("Ranking/ItemList").transform;
-                    ItemList.name = "List_" + index;
-                    ItemList.transform.localScale = new UnityEngine.Vector3(1.0f, 1.0f, 1.0f);
+                    listObject = UnityEngine.Object.Instantiate(itemListBase) as UnityEngine.GameObject;
+                    listObject.transform.parent = Find("Ranking/ItemList").transform;
+                    listObject.name = "List_" + index;
+                    listObject.transform.localScale = new UnityEngine.Vector3(1.0f, 1.0f, 1.0f);
                 }
                 else {
-                    ItemList = Find("Ranking/ItemList/List_" + index);
+                    listObject = Find("Ranking/ItemList/List_" + index);
                 }
 
                 var girlData = GirlSetting.GetRealGirlData(rank.Key);
-                var itemListTransform = ItemList.transform;
+                var itemListTransform = listObject.transform;
                 // The rank label is the 1-based position in sorted order.
                 itemListTransform.Find("Rank").GetComponent<UILabel>().text = string.Empty + index;
                 itemListTransform.Find("Name").GetComponent<UILabel>().text = girlData.name;
                 itemListTransform.Find("CharacterImage").GetComponent<UISprite>().spriteName = girlData.fileName + "_a";
                 itemListTransform.Find("Gold").GetComponent<UILabel>().text = "[4c2401]累计获得G：" + Counter.BigIntNumberFormat(rank.Value, 1);
                 itemListTransform.Find("Attack").GetComponent<UILabel>().text = "道具攻击力：+~~" + girlData.itemAttackEffective + "%";
-                ItemList.SetActive(true);
+                listObject.SetActive(true);
                 // Rows are 150 units apart from y=120. The banner sits 160 below the last row.
-                ItemList.transform.localPosition = new UnityEngine.Vector3(0, 120 - (index - 1) * 150, 0);
+                listObject.transform.localPosition = new UnityEngine.Vector3(0, 120 - (index - 1) * 150, 0);
                 last = 120 - (index - 1) * 150;
             }
             Find("Ranking/Banner").transform.localPosition = new UnityEngine.Vector3(0, last - 160, 0);
@@ -377,37 +377,37 @@ namespace LibraryScene {
             float last = 0;
             for (var i = 0; i <= 30; i++) {
                 var index = i;
-                UnityEngine.GameObject ItemList;
+                UnityEngine.GameObject listObject;
                 if (Control.layouts["Library"].transform.Find("Log/ItemList/List_" + index) == null) {
-                    ItemList = UnityEngine.Object.Instantiate(itemListBase) as UnityEngine.GameObject;
-                    ItemList.transform.parent = Find("Log/ItemList").transform;
-                    ItemList.name = "List_" + index;
-                    ItemList.transform.localScale = new UnityEngine.Vector3(1.0f, 1.0f, 1.0f);
+                    listObject = UnityEngine.Object.Instantiate(itemListBase) as UnityEngine.GameObject;
+                    listObject.transform.parent = Find("Log/ItemList").transform;
+                    listObject.name = "List_" + index;
+                    listObject.transform.localScale = new UnityEngine.Vector3(1.0f, 1.0f, 1.0f);
                 }
                 else {
-                    ItemList = Find("Log/ItemList/List_" + index);
+                    listObject = Find("Log/ItemList/List_" + index);
                 }
 
                 var now = DateTime.Now;
-                var itemListTransform = ItemList.transform;
+                var itemListTransform = listObject.transform;
                 if (i == 0) {
                     itemListTransform.Find("Date").GetComponent<UILabel>().text = "本日";
                 }
                 else {
                     itemListTransform.Find("Date").GetComponent<UILabel>().text = now.AddDays(0 - i).ToString("M/d");
                 }
-                var countStr = UserData.GetDailyLog(now.AddDays(0 - i).ToString("yyyyMMdd"));
-                itemListTransform.Find("Count").GetComponent<UILabel>().text = Counter.BigIntNumberFormat(countStr, 1);
+                var dayCount = UserData.GetDailyLog(now.AddDays(0 - i).ToString("yyyyMMdd"));
+                itemListTransform.Find("Count").GetComponent<UILabel>().text = Counter.BigIntNumberFormat(dayCount, 1);
                 // Values are kept so that meters can be scaled against the largest day once every
                 // row has been read.
-                values[i] = countStr;
-                if (maxValue < countStr)
-                    maxValue = countStr;
+                values[i] = dayCount;
+                if (maxValue < dayCount)
+                    maxValue = dayCount;
 
-                ItemList.SetActive(true);
+                listObject.SetActive(true);
                 // Rows are 58 units apart from y=84, so row 30 sits at -1656. The banner goes 104
                 // below it.
-                ItemList.transform.localPosition = new UnityEngine.Vector3(0, 84 - ((index) * 58), 0);
+                listObject.transform.localPosition = new UnityEngine.Vector3(0, 84 - ((index) * 58), 0);
                 last = 84 - ((index) * 58);
             }
 

@@ -149,25 +149,25 @@ namespace MaterialScene
 			Dictionary<int, BoosterSettingBase> bonusDictionary = new Dictionary<int, BoosterSettingBase>();
 			
 			//ソートに従った順番に入れ替え
-			int tempCount = bonus.Count;
+			int boosterCount = bonus.Count;
 			// Selection sort into keys 1..N by ascending sort value; a booster whose sort is
 			// 100000000 or more is never picked, so that key gets an empty placeholder instead.
-			for(int i = 1; i <= tempCount; i ++){
+			for(int i = 1; i <= boosterCount; i ++){
 				
-				BoosterSettingBase temp = new BoosterSettingBase();
-				temp.sort = 100000000;
+				BoosterSettingBase lowestBooster = new BoosterSettingBase();
+				lowestBooster.sort = 100000000;
 				
 				foreach(BoosterSettingBase bonusData in bonus)
 				{
-					if(temp.sort > bonusData.sort) {
-						temp = bonusData;
+					if(lowestBooster.sort > bonusData.sort) {
+						lowestBooster = bonusData;
 					}
 				}
 				
 				// Removing the pick means the next pass finds the next smallest sort value.
-				bonus.Remove(temp);
+				bonus.Remove(lowestBooster);
 				
-				bonusDictionary[i] = temp;
+				bonusDictionary[i] = lowestBooster;
 				
 			}
 			
@@ -278,7 +278,7 @@ namespace MaterialScene
 				//--- listPanelの位置を決定し、Activeを有効化 ---
 				listObject.SetActive(true);
 				// Rows go down 146 units each from y 47: row 1 at 47, row 2 at -99, row 3 at -245.
-				listObject.transform.localPosition = new Vector3(0f, (float) (47 - (listCount - 1)*146), 0f);
+				listObject.transform.localPosition = new Vector3(0f, 47 - (listCount - 1)*146, 0f);
 				
 				// Row number maps to both its object and its booster id so ReSetListImage can
 				// refresh rows without a rebuild.
@@ -331,7 +331,7 @@ namespace MaterialScene
 			
 				//--- listPanelの位置を決定し、Activeを有効化 ---
 				listObject.SetActive(true);
-				listObject.transform.localPosition = new Vector3(0f, (float) (47 - (listCount - 1)*146), 0f);
+				listObject.transform.localPosition = new Vector3(0f, 47 - (listCount - 1)*146, 0f);
 			}
 
 
