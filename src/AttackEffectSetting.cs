@@ -25,17 +25,17 @@ public class AttackEffectSetting
 
 	static AttackEffectSetting()
 	{
-		Dictionary<string, AttackEffectSetting.EffectSettingBase> dictionary = new Dictionary<string, AttackEffectSetting.EffectSettingBase>();
+		Dictionary<string, AttackEffectSetting.EffectSettingBase> effects = new Dictionary<string, AttackEffectSetting.EffectSettingBase>();
 		// Add throws on a duplicate key. Inside this static constructor, that exception becomes a
 		// TypeInitializationException, and every later use of this class fails. Each new key must
 		// be unique. Lookups use the default comparer, so they are case-sensitive.
-		dictionary.Add("sword01", new AttackEffectSetting.EffectSettingBase
+		effects.Add("sword01", new AttackEffectSetting.EffectSettingBase
 		{
 			atlasName = "AttackEffect1Texture",
 			frameCount = 5,
 			soundFileName = "sword01"
 		});
-		dictionary.Add("fire01", new AttackEffectSetting.EffectSettingBase
+		effects.Add("fire01", new AttackEffectSetting.EffectSettingBase
 		{
 			atlasName = "AttackEffect1Texture",
 			frameCount = 5,
@@ -43,121 +43,121 @@ public class AttackEffectSetting
 		});
 		// The key spells the name "pikoHammer01" and the sound file spells it "picohammer01". Look
 		// up by the key, not by the sound file name.
-		dictionary.Add("pikoHammer01", new AttackEffectSetting.EffectSettingBase
+		effects.Add("pikoHammer01", new AttackEffectSetting.EffectSettingBase
 		{
 			atlasName = "AttackEffect1Texture",
 			frameCount = 5,
 			soundFileName = "picohammer01"
 		});
-		dictionary.Add("fork01", new AttackEffectSetting.EffectSettingBase
+		effects.Add("fork01", new AttackEffectSetting.EffectSettingBase
 		{
 			atlasName = "AttackEffect1Texture",
 			frameCount = 5,
 			soundFileName = "fork01"
 		});
-		dictionary.Add("twinGun01", new AttackEffectSetting.EffectSettingBase
+		effects.Add("twinGun01", new AttackEffectSetting.EffectSettingBase
 		{
 			atlasName = "AttackEffect1Texture",
 			frameCount = 5,
 			soundFileName = "twinGun01"
 		});
-		dictionary.Add("explosion01", new AttackEffectSetting.EffectSettingBase
+		effects.Add("explosion01", new AttackEffectSetting.EffectSettingBase
 		{
 			atlasName = "AttackEffect1Texture",
 			frameCount = 5,
 			soundFileName = "explosion01"
 		});
-		dictionary.Add("hammer01", new AttackEffectSetting.EffectSettingBase
+		effects.Add("hammer01", new AttackEffectSetting.EffectSettingBase
 		{
 			atlasName = "AttackEffect1Texture",
 			frameCount = 5,
 			soundFileName = "hammer01"
 		});
-		dictionary.Add("thunder01", new AttackEffectSetting.EffectSettingBase
+		effects.Add("thunder01", new AttackEffectSetting.EffectSettingBase
 		{
 			atlasName = "AttackEffect1Texture",
 			frameCount = 5,
 			soundFileName = "thunder01"
 		});
-		dictionary.Add("bombard01", new AttackEffectSetting.EffectSettingBase
+		effects.Add("bombard01", new AttackEffectSetting.EffectSettingBase
 		{
 			atlasName = "AttackEffect1Texture",
 			frameCount = 5,
 			soundFileName = "bombard01"
 		});
-		dictionary.Add("kama01", new AttackEffectSetting.EffectSettingBase
+		effects.Add("kama01", new AttackEffectSetting.EffectSettingBase
 		{
 			atlasName = "AttackEffect1Texture",
 			frameCount = 5,
 			soundFileName = "kama01"
 		});
-		dictionary.Add("souken01", new AttackEffectSetting.EffectSettingBase
+		effects.Add("souken01", new AttackEffectSetting.EffectSettingBase
 		{
 			atlasName = "AttackEffect1Texture",
 			frameCount = 5,
 			soundFileName = "souken01"
 		});
-		dictionary.Add("sword02", new AttackEffectSetting.EffectSettingBase
+		effects.Add("sword02", new AttackEffectSetting.EffectSettingBase
 		{
 			atlasName = "AttackEffect1Texture",
 			frameCount = 5,
 			soundFileName = "sword02"
 		});
-		dictionary.Add("spear01", new AttackEffectSetting.EffectSettingBase
+		effects.Add("spear01", new AttackEffectSetting.EffectSettingBase
 		{
 			atlasName = "AttackEffect1Texture",
 			frameCount = 5,
 			soundFileName = "spear01"
 		});
-		dictionary.Add("cage01", new AttackEffectSetting.EffectSettingBase
+		effects.Add("cage01", new AttackEffectSetting.EffectSettingBase
 		{
 			atlasName = "AttackEffect1Texture",
 			frameCount = 5,
 			soundFileName = "cage01"
 		});
-		dictionary.Add("egg01", new AttackEffectSetting.EffectSettingBase
+		effects.Add("egg01", new AttackEffectSetting.EffectSettingBase
 		{
 			atlasName = "AttackEffect1Texture",
 			frameCount = 6,
 			soundFileName = "egg01"
 		});
-		dictionary.Add("nail01", new AttackEffectSetting.EffectSettingBase
+		effects.Add("nail01", new AttackEffectSetting.EffectSettingBase
 		{
 			atlasName = "AttackEffect1Texture",
 			frameCount = 5,
 			soundFileName = "nail01"
 		});
-		dictionary.Add("carrot01", new AttackEffectSetting.EffectSettingBase
+		effects.Add("carrot01", new AttackEffectSetting.EffectSettingBase
 		{
 			atlasName = "AttackEffect1Texture",
 			frameCount = 7,
 			soundFileName = "carrot01"
 		});
-		dictionary.Add("spear02", new AttackEffectSetting.EffectSettingBase
+		effects.Add("spear02", new AttackEffectSetting.EffectSettingBase
 		{
 			atlasName = "AttackEffect1Texture",
 			frameCount = 5,
 			soundFileName = "spear02"
 		});
-		dictionary.Add("bazooka01", new AttackEffectSetting.EffectSettingBase
+		effects.Add("bazooka01", new AttackEffectSetting.EffectSettingBase
 		{
 			atlasName = "AttackEffect2Texture",
 			frameCount = 8,
 			soundFileName = "bazooka01"
 		});
-		dictionary.Add("fire02", new AttackEffectSetting.EffectSettingBase
+		effects.Add("fire02", new AttackEffectSetting.EffectSettingBase
 		{
 			atlasName = "AttackEffect2Texture",
 			frameCount = 6,
 			soundFileName = "fire02"
 		});
-		dictionary.Add("magical01", new AttackEffectSetting.EffectSettingBase
+		effects.Add("magical01", new AttackEffectSetting.EffectSettingBase
 		{
 			atlasName = "AttackEffect2Texture",
 			frameCount = 13,
 			soundFileName = "magical01"
 		});
-		dictionary.Add("beamSaber01", new AttackEffectSetting.EffectSettingBase
+		effects.Add("beamSaber01", new AttackEffectSetting.EffectSettingBase
 		{
 			atlasName = "AttackEffect2Texture",
 			frameCount = 6,
@@ -165,25 +165,25 @@ public class AttackEffectSetting
 		});
 		// This entry reuses the "beamSaber01" sound, so both saber attacks play the same sound
 		// file.
-		dictionary.Add("beamSaber02", new AttackEffectSetting.EffectSettingBase
+		effects.Add("beamSaber02", new AttackEffectSetting.EffectSettingBase
 		{
 			atlasName = "AttackEffect2Texture",
 			frameCount = 6,
 			soundFileName = "beamSaber01"
 		});
-		dictionary.Add("sword03", new AttackEffectSetting.EffectSettingBase
+		effects.Add("sword03", new AttackEffectSetting.EffectSettingBase
 		{
 			atlasName = "AttackEffect2Texture",
 			frameCount = 6,
 			soundFileName = "sword03"
 		});
-		dictionary.Add("houcho01", new AttackEffectSetting.EffectSettingBase
+		effects.Add("houcho01", new AttackEffectSetting.EffectSettingBase
 		{
 			atlasName = "AttackEffect2Texture",
 			frameCount = 5,
 			soundFileName = "houcho01"
 		});
-		dictionary.Add("sword04", new AttackEffectSetting.EffectSettingBase
+		effects.Add("sword04", new AttackEffectSetting.EffectSettingBase
 		{
 			atlasName = "AttackEffect2Texture",
 			frameCount = 10,
@@ -191,7 +191,7 @@ public class AttackEffectSetting
 		});
 		// The field is assigned only after the table is complete, so it never exposes a
 		// half-filled dictionary.
-		AttackEffectSetting.effectSetting = dictionary;
+		AttackEffectSetting.effectSetting = effects;
 	}
 
 	public static Vector3 GetRandomPosition()

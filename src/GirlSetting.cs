@@ -565,11 +565,11 @@ public class GirlSetting
 
 		// The cycle is scaled by ten and rounded to an int, so it enters the damage formula to one
 		// decimal place only. For 4.5 the factor is 45, and for 4.2 it is 42.
-		BigInteger convert = new BigInteger((int)System.Math.Round(girlData.attackCycle * 10));
+		BigInteger cycleFactor = new BigInteger((int)System.Math.Round(girlData.attackCycle * 10));
 		// realAttack is the damage of one cycle: attackPerSecond × cycle, done in whole numbers.
 		// Example: attackPerSecond 357 with cycle factor 45 gives 357 × 10 × 45 / 100 = 160650 /
 		// 100 = 1606, with the remainder truncated.
-		realGirl.realAttack = realGirl.attackPerSecond * 10 * convert / 100;
+		realGirl.realAttack = realGirl.attackPerSecond * 10 * cycleFactor / 100;
 
 		// The branches are checked in order. A level at or above the tier's maxLevel has no next
 		// cost. Level 0 also gets 0. Level 1 costs exactly baseCost. Every higher level goes
@@ -592,13 +592,13 @@ public class GirlSetting
 			// Example with baseCost 500: level 1 costs 500, level 2 costs 575, and level 3 costs
 			// 575 + 8625 / 100 = 661. The key joins girl id, tier and level with underscores, so a
 			// result from one tier is never reused for another.
-			string keyWord = girlId + "_" + realGirl.limitOverLevel + "_" + (realGirl.level);
-			if (!levelUpCostCache.ContainsKey(keyWord))
+			string levelKey = girlId + "_" + realGirl.limitOverLevel + "_" + (realGirl.level);
+			if (!levelUpCostCache.ContainsKey(levelKey))
 			{
 				// The previous level's cost is looked up first. In the common case of levelling up
 				// one step at a time, only one 15% step has to be computed.
-				string keyWord2 = girlId + "_" + realGirl.limitOverLevel + "_" + (realGirl.level-1);
-				if (!levelUpCostCache.ContainsKey(keyWord2))
+				string previousLevelKey = girlId + "_" + realGirl.limitOverLevel + "_" + (realGirl.level-1);
+				if (!levelUpCostCache.ContainsKey(previousLevelKey))
 				{
 					// On a cache miss for the previous level, that cost is rebuilt from baseCost.
 					// The loop runs level − 2 times, which grows baseCost up to the previous
@@ -618,9 +618,9 @@ public class GirlSetting
 					}
 					// The previous level's cost is stored along with the requested one, so the
 					// next call for the level after this one is a direct hit.
-					levelUpCostCache[keyWord2] = cost;
+					levelUpCostCache[previousLevelKey] = cost;
 				}
-				BigInteger nCost = levelUpCostCache[keyWord2];
+				BigInteger nCost = levelUpCostCache[previousLevelKey];
 				// This single 15% step turns the previous level's cost into this level's cost,
 				// using the same truncating integer arithmetic as the loop.
 				nCost += nCost * 15 / 100;
@@ -630,9 +630,9 @@ public class GirlSetting
 				{
 					nCost = new BigInteger("99999999999999999999999999999999");
 				}
-				levelUpCostCache[keyWord] = nCost;
+				levelUpCostCache[levelKey] = nCost;
 			}
-			realGirl.nextLevelCost = levelUpCostCache[keyWord];
+			realGirl.nextLevelCost = levelUpCostCache[levelKey];
 		}
 
 		// A limit break is offered only if the next tier number exists as a key. The tier keys for

@@ -1178,7 +1178,7 @@ public class StageSetting {
 			// health. The figures repeat with i % length, so a table shorter than enemyCount wraps
 			// around. The health is read once, when the stage data is built, so it does not follow
 			// later changes to the party's damage.
-			ScottGarland.BigInteger _enemyHp = BattleMemberController.GetTotalPPS() * (ScottGarland.BigInteger)_stageSetting.zakoHpSecond[i % _zakoHpCount];
+			ScottGarland.BigInteger _enemyHp = BattleMemberController.GetTotalPPS() * _stageSetting.zakoHpSecond[i % _zakoHpCount];
 
 			_stageData.enemy[i] = new EnemySettingBase() {
 				imageFileName = _stageSetting.enemyImageFile[enemyOrder[i % 30]],
@@ -1213,7 +1213,7 @@ public class StageSetting {
 		// A zero or negative remainder is never added, so the boss never drops below its minimum
 		// health. Once the stage damage target has been reached, the boss has exactly minBossHp or
 		// minBossHp2.
-		if(_bossPlusHp > (ScottGarland.BigInteger)0)
+		if(_bossPlusHp > 0)
 		{
 			_stageData.enemy[_stageSetting.enemyCount].hp += _bossPlusHp;
 		}

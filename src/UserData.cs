@@ -135,8 +135,7 @@ public class UserData
     public static void SaveDailyLog(BigInteger addDamage)
     {
         // Keys use the local calendar day (yyyyMMdd), so a new log starts at local midnight.
-        DateTime dt = DateTime.Now;
-        string ymd = dt.ToString("yyyyMMdd");
+        string ymd = DateTime.Now.ToString("yyyyMMdd");
         
         //dailyLog記録
         BigInteger targetDailyLog = new BigInteger(
@@ -202,7 +201,7 @@ public class UserData
         if (userStatusInt["lastSaveTime"] == 0) return; //アプリ終了意に一度もゲームプレイをしていない場合
         
         int overSecond = Utils.GetUnixTime() - userStatusInt["lastSaveTime"];
-        int realGetSecond = (int) overSecond;
+        int realGetSecond = overSecond;
         // Time away is clamped to the cap. For example, 5000 s away with a cap of 1800 earns 1800
         // s.
         if (realGetSecond > userStatusInt["autoAttackTime"]) realGetSecond = userStatusInt["autoAttackTime"];
@@ -210,7 +209,7 @@ public class UserData
         var totalPPS = BattleMemberController.GetTotalPPS();
         
         // For example, a total PPS of 10 over 1800 s gives 18000.
-        BigInteger addPoint = totalPPS * (BigInteger) realGetSecond;
+        BigInteger addPoint = totalPPS * realGetSecond;
         if (addPoint.ToString().Length >= 33) addPoint = new BigInteger("99999999999999999999999999999999"); //33桁止まり
         
         // This assignment replaces any earlier welcomeGold. GetEnemyTreasure only adds to it, so
@@ -331,11 +330,11 @@ public class UserData
     
     public static BigInteger SetDamageMinus(BigInteger minusDamage) 
     {
-        BigInteger targetGold = GetDamage();
+        BigInteger targetDamage = GetDamage();
         // There is no floor, so the stored and returned value can go negative.
-        userStatusString["damage"] = (targetGold - minusDamage).ToString();
+        userStatusString["damage"] = (targetDamage - minusDamage).ToString();
         
-        return targetGold - minusDamage;
+        return targetDamage - minusDamage;
     }
     
     public static void SetDamageFree(BigInteger damage) 
@@ -509,7 +508,7 @@ public class UserData
         
         // One hour of current PPS (PPS × 3600) is added to the pending gold, which builds up until
         // it is claimed.
-        BigInteger targetAddGold = BattleMemberController.GetTotalPPS() * (BigInteger) 3600;
+        BigInteger targetAddGold = BattleMemberController.GetTotalPPS() * 3600;
         
         userStatusString["kakusanGold"] = (kakusanGold + targetAddGold).ToString();
     }
@@ -805,7 +804,7 @@ public class UserData
             //雇用価格最高価格を入れる
             GirlSetting.RealGirlData highCost = new GirlSetting.RealGirlData();
             // The same descending selection sort, this time by limitOverCost.
-            highCost.limitOverCost = (BigInteger) 0;
+            highCost.limitOverCost = 0;
             foreach(GirlSetting.RealGirlData targetData in limitOverIsAbleGirlData)
             {
                 if (highCost.limitOverCost < targetData.limitOverCost)
@@ -875,7 +874,7 @@ public class UserData
             //雇用価格最高価格を入れる
             GirlSetting.RealGirlData highCost = new GirlSetting.RealGirlData();
             // The same descending selection sort, by nextLevelCost.
-            highCost.nextLevelCost = (BigInteger) 0;
+            highCost.nextLevelCost = 0;
             foreach(GirlSetting.RealGirlData targetData in upableGirlData)
             {
                 if (highCost.nextLevelCost < targetData.nextLevelCost)

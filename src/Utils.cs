@@ -6,7 +6,6 @@ public class Utils {
 	 // 現在時刻をUNIX時間で取得
 	public static int GetUnixTime() {
 		DateTime unix = new DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc);
-		int result = (int)(DateTime.UtcNow - unix).TotalSeconds;
-		return result;
+		return (int)(DateTime.UtcNow - unix).TotalSeconds;
 	}
 }
