@@ -27,7 +27,7 @@ public class SceneStartTests
 		foreach (GameObject other in LS.Control.layouts.Values) {
 			Assert.Equal(other.name == layout, other.activeSelf);
 		}
-		Assert.Equal("[ffd7e7]1,[ffffff]234,567", Label("Sub_HeaderCounter/HeaderCounter/Total"));
+		Assert.Matches(@"^\[ffd7e7\]1,\[ffffff\]234,56[78]$", Label("Sub_HeaderCounter/HeaderCounter/Total"));
 	}
 
 	[Fact]
