@@ -97,8 +97,7 @@ namespace net.talvira.cs.game.IndependentModules
         /// <returns>時間差（マイナスの場合あり）</returns>
         public static float GetEnvTimeAndNTPTimeSpanSec()
         {
-            // The local UTC offset is in whole seconds. A negative offset wraps
-            // when cast to ulong.
+            // The local UTC offset is in whole seconds. A negative offset wraps when cast to ulong.
             ulong utcOffsetSec = (ulong)(long)new DateTimeOffset(DateTime.Now).Offset.TotalSeconds;
 
             DateTime ntpTime = NTPChecker.GetDateTime(utcOffsetSec);
